@@ -1,0 +1,7 @@
+using MoreMountains.TopDownEngine;
+using UnityEngine;
+
+public class CharacterOrientation3DOwn : CharacterOrientation3D
+{
+
+}

@@ -1,0 +1,8 @@
+using ZenbeNia;
+
+/// <summary>
+/// Requests the backpack be dropped.
+/// </summary>
+public class DropBackpackEvent : GameEvent
+{
+}

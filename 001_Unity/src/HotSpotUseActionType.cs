@@ -1,0 +1,20 @@
+/// <summary>
+///  Provides possible use hotspot action types
+/// </summary>
+public enum HotSpotUseActionType
+{
+    /// <summary>
+    /// None
+    /// </summary>
+    None,
+
+    /// <summary>
+    /// Activate
+    /// </summary>
+    Activate,
+
+    /// <summary>
+    /// Deactivate
+    /// </summary>
+    Deactivate
+}

@@ -1,0 +1,15 @@
+/// <summary>
+/// Provides possible input mode types
+/// </summary>
+public enum InputMode
+{
+    /// <summary>
+    /// Simple input mode
+    /// </summary>
+    Simple,
+
+    /// <summary>
+    /// Advanced input mode
+    /// </summary>
+    Advanced
+}

@@ -1,0 +1,8 @@
+using ZenbeNia;
+
+/// <summary>
+/// Places the item currently selected.
+/// </summary>
+public class PlaceCurrentlySelectedItemEvent : GameEvent
+{
+}

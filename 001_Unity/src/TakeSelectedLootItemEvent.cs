@@ -1,0 +1,11 @@
+using ZenbeNia;
+
+/// <summary>
+/// Takes whichever slot is currently selected.
+/// </summary>
+public class TakeSelectedLootItemEvent: GameEvent
+{
+    public TakeSelectedLootItemEvent() : base()
+    {
+    }
+}

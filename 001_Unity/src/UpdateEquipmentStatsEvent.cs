@@ -1,0 +1,9 @@
+using ZenbeNia;
+
+
+/// <summary>
+/// Asks equipment stats to refresh ammo and redraw.
+/// </summary>
+public class UpdateEquipmentStatsEvent : GameEvent
+{
+}

@@ -1,0 +1,8 @@
+using ZenbeNia;
+
+/// <summary>
+/// Raised after a load so scene objects can reapply the restored state.
+/// </summary>
+public class UpdateSceneDueToSavedStateEvent : GameEvent
+{
+}

@@ -1,0 +1,20 @@
+using UnityEngine;
+
+/// <summary>
+/// Empty component; it has no behaviour.
+/// </summary>
+public class World : MonoBehaviour
+{
+
+    // Start is called once before the first execution of Update after the MonoBehaviour is created
+    void Start()
+    {
+
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+
+    }
+}
