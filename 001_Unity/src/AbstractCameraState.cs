@@ -100,7 +100,7 @@ public abstract class AbstractCameraState : AbstractStateGameObject<CameraModeId
     /// </summary>
     protected bool shouldUseActionMode()
     {
-        if (GameSettings.instance.CurrentInputMode == InputMode.Basic || GameSettings.instance.ChosenCameraModeId == CameraModeId.Action)
+        if (GameSettings.instance.CurrentInputMode == InputMode.Simple || GameSettings.instance.ChosenCameraModeId == CameraModeId.Action)
         {
             return true;
         }

@@ -12,8 +12,8 @@ public class BackpackHotSpot : HotSpot
     {
         get
         {
-            // Only BackPackType.None falls back to the base list.
-            if (GameCommon.Instance.GameState.CurrentBackpackType == BackPackType.None)
+            // Only ItemId.None falls back to the base list.
+            if (GameCommon.Instance.GameState.CurrentBackpackType == ItemId.None)
             {
                 return base.UseActions;
             }

@@ -1,4 +1,3 @@
-using ZenbeNia.MenuButton;
 using TMPro;
 using UnityEngine;
 using UnityEngine.EventSystems;

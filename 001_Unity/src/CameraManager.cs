@@ -433,7 +433,7 @@ public class CameraManager : MMSingletonOwn<CameraManager>
     {
         //If settings has been changed from menu and this is the current mode, current should be updated
 
-        if (e.NewInputMode == InputType.MouseAndKeyboard)
+        if (e.NewInputMode == InputType.MouseKeyboard)
         {
             GameSettings.instance.CurrentInputMode = GameSettings.instance.WantedInputModeForMouseKeyboard;
         }
@@ -522,7 +522,7 @@ public class CameraManager : MMSingletonOwn<CameraManager>
     {
         switch (GameSettings.instance.InputType)
         {
-            case InputType.MouseAndKeyboard:
+            case InputType.MouseKeyboard:
                 // With mouse and keyboard, camera-driven modes search along the camera view;
                 // otherwise an equipped weapon makes the search follow the player.
                 if (CameraModeId == CameraModeId.Action || CameraModeId == CameraModeId.RotateWithMouse)

@@ -154,7 +154,7 @@ public class CharacterUseAbility : CharacterAbility {
 
                 // Hold only starts while the player is idle and the hotspot allows more than
                 // simple interaction.
-                if(GameCommon.Instance.PlayerCharacter.shouldBeAbleToHoldInteract() && currentHotSpot.getHotSpotActivationType()!=HotSpotActivationType.OnlySimpleInteraction) {
+                if(GameCommon.Instance.PlayerCharacter.shouldBeAbleToHoldInteract() && currentHotSpot.getHotSpotActivationType()!=HotSpotInteractHoldActionType.None) {
                     
                     Debug.Log("activationStarted");
                     

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using MoreMountains.Feedbacks;
 using ZenbeNia;
-using ZenbeNia.Events;
 using UnityEngine;
 
 /// <summary>

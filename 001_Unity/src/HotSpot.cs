@@ -471,7 +471,7 @@ public class HotSpot : MonoBehaviour, IPlayerColliderObject {
             return overriddenHotSpotName;
         }
 
-        if (itemObject != null && itemObject.itemId != ItemId.NOT_STATED) {
+        if (itemObject != null && itemObject.itemId != ItemId.None) {
 
             return itemObject.ItemName; ;
         }

@@ -3,7 +3,6 @@ using MoreMountains.Feedbacks;
 using MoreMountains.InventoryEngine;
 using MoreMountains.TopDownEngine;
 using ZenbeNia;
-using TopdownNorleno;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.InputSystem;
@@ -714,9 +713,9 @@ public class InventoryManagerOwn : InventoryInputManager
             // This is cleared on every close so the next normal open cannot save into a container
             // from an earlier session.
             currentOpenHotSpotInventoryEvent = null;
-            // Only a close that asks for a state other than IsInteractable changes the main state;
+            // Only a close that asks for a state other than None changes the main state;
             // the flag on InventoryClosedEvent tells listeners which of the two cases happened.
-            if (currentCloseInventoryEvent.WantedStateAfterInventoryClosed != HotSpotStateId.IsInteractable)
+            if (currentCloseInventoryEvent.WantedStateAfterInventoryClosed != MainStateId.None)
             {
                 Events.instance.Call(new ChangeMainStateEvent(currentCloseInventoryEvent.WantedStateAfterInventoryClosed));
 
@@ -901,7 +900,7 @@ public class InventoryManagerOwn : InventoryInputManager
     private InventoryItem tryToAddToBackpack(ItemPile itemPile)
     {
         // An empty-backpack type rejects the item even when a backpack display exists.
-        if (GameCommon.Instance.GameState.CurrentBackpackType == ItemId.HotSpotItemBackpackEmpty)
+        if (GameCommon.Instance.GameState.CurrentBackpackType == ItemId.None)
         {
             return null;
         }

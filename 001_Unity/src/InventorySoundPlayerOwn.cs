@@ -10,7 +10,7 @@ public class InventorySoundPlayerOwn : InventorySoundPlayer
    
     public override void OnMMEvent(MMInventoryEvent inventoryEvent)
     {
-        if( inventoryEvent.InventoryEventType == MMInventoryEventType.Select && GameSettings.instance.InputType == GameSettings.InputType.Keyboard )
+        if( inventoryEvent.InventoryEventType == MMInventoryEventType.Select && GameSettings.instance.InputType == InputType.MouseKeyboard )
         {
             return;
         }

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using MoreMountains.Feedbacks;
-using ZenbeNia.Events;
+using ZenbeNia;
 using UnityEngine;
 using UnityEngine.Serialization;
 

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using MoreMountains.InventoryEngine;
 using MoreMountains.TopDownEngine;
-using ZenbeNia.Events;
+using ZenbeNia;
 using UnityEngine;
 
 /// <summary>

@@ -42,7 +42,7 @@ public class ModePanelHandler : MonoBehaviour
         {
             showPanel(false);
         }
-        else if (e.NewInputMode == InputType.Keyboard && !isPanelShowing())
+        else if (e.NewInputMode == InputType.MouseKeyboard && !isPanelShowing())
         {
             showPanel(true);
         }

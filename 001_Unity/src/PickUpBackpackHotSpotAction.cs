@@ -15,7 +15,7 @@ public class PickUpBackpackHotSpotAction : PickableHotSpotAction
         ItemId currentBackpackId = GameCommon.Instance.GameState.CurrentBackpackType;
         // When a backpack is already worn it is spawned as a world item and receives the current
         // inventory's contents.
-        if(currentBackpackId != ItemId.NOT_STATED) {
+        if(currentBackpackId != ItemId.None) {
             ItemObject currentBackpack = ItemManager.Instance.getNewItemObject(currentBackpackId, 1);
             //set its position to the this hotspot, but some height upside
             Vector3 pos = HotSpot.transform.position;

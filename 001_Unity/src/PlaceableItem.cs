@@ -13,7 +13,7 @@ public class PlaceableItem : InventoryWeaponOwn {
     public override bool UnEquip(string playerID) {
         // Reverses the equip steps; the event without an item clears what the player holds.
         MainStateHandler.instance.PlayerCharacter.FindAbility<CharacterPlaceItemAbility>().AbilityPermitted = false;
-        Events.instance.Call(new SetPlayerToHoldPlaceableItemEvent());
+        Events.instance.Call(new SetPlayerToHoldPlaceableItemEvent(null));
         return base.UnEquip(playerID);
     }
 

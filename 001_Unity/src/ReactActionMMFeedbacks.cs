@@ -10,7 +10,7 @@ public class ReactActionMMFeedbacks : AbstractReactAction
     {
         // Only Hit reactions with projectile data move the feedback to the impact point; others
         // play where it is.
-        if(Type == ReactOnProjectileType.Hit) {
+        if(Type == ReactOnProjectileType.HIT) {
             if(damageData.projectileDamageData != null) {
                 // Kein Partikeleffekt, sondern ein visuelles oder Overlay-Feedback an der Trefferstelle anzeigen
                 placeFeedbackOnHit(damageData.projectileDamageData);

@@ -1,7 +1,6 @@
-using ZenbeNia.Events;
+using ZenbeNia;
 using ZenbeNia.Utils;
 using UnityEngine;
-using Events = ZenbeNia.Events.Events;
 
 /// <summary>
 /// Asks for cover removal with a 1.5 delay argument; an empty id sends nothing.

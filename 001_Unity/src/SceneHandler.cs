@@ -31,7 +31,7 @@ public class SceneHandler : MMSingleton<SceneHandler>
     {
         wantedSceneNameToLoad = sceneName;
         // The screen fades to black over 0.5 s and the scene loads in the callback afterwards.
-        FadeEvent e = new FadeEvent(FadeState.In, 0.5f);
+        FadeEvent e = new FadeEvent(FadeState.FadeOut, 0.5f);
         e.DelayComplete = 0.1f;
         e.OnFadeDone = fadeInBlackScreenDone;
         Events.instance.Call(e);

@@ -1,5 +1,4 @@
 using ZenbeNia;
-using ZenbeNia.StageUI.Inventory;
 using UnityEngine;
 using UnityEngine.InputSystem;
 

@@ -1,6 +1,6 @@
 using MoreMountains.Feedbacks;
 using UnityEngine;
-using Events = ZenbeNia.Events.Events;
+using ZenbeNia;
 
 /// <summary>
 /// Sliding door moved by states: Closed opens, Opened closes, Locked only plays feedback.

@@ -1,7 +1,6 @@
-using ZenbeNia.Events;
+using ZenbeNia;
 using ZenbeNia.Utils;
 using UnityEngine;
-using Events = ZenbeNia.Events.Events;
 
 /// <summary>
 /// Spawns the hotspot's contained items at this action's position with a base force plus random

@@ -14,7 +14,7 @@ namespace ZenbeNia.StageUI
     /// </summary>
     public void OnPointerClick(PointerEventData eventData)
     {
-      Events.instance.Raise(new ShowStageUIEvent(stageUIType, shouldShow));
+      Events.instance.Call(new ShowStageUIEvent(stageUIType, shouldShow));
     }
   }
 }

@@ -7,7 +7,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// its own attribute, so taking it off one method can let that stub go while the class stays.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Preserve keeps this method through managed code stripping even though nothing in this

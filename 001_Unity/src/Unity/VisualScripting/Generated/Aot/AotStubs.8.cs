@@ -18,7 +18,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// to keep them in the build.
 	/// </summary>
 	[UnityEngine.Scripting.PreserveAttribute]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Covers a graph testing whether two MultiplayerEventSystem references differ. Only the

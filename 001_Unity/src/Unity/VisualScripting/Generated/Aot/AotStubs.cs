@@ -14,7 +14,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// graph runtime cannot create those shapes on platforms without a JIT.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         #pragma warning disable 0219, 0649
         /// <summary>

@@ -17,7 +17,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// code stripping.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Stubs come in groups named by a prefix plus op_Implicit, op_Equality or op_Inequality.
