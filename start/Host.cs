@@ -29,6 +29,7 @@ namespace Start
         {
             this.output = output;
             FreshProcess();
+            InputDriver.AddGamepad();
             Debug.Output = output;
             Application.persistentDataPath = dataPath;
             Assets.Register();
@@ -150,6 +151,13 @@ namespace Start
                 case "key":
                     Key(a[0], a.Length > 1 ? a[1].ToLowerInvariant() : "tap");
                     break;
+                case "pad":
+                    Tap(down => InputDriver.SetGamepadButton(a[0], down), a.Length > 1 ? a[1].ToLowerInvariant() : "tap");
+                    break;
+                case "mousebutton":
+                    PointerEventData.InputButton mouseButton = (PointerEventData.InputButton)Enum.Parse(typeof(PointerEventData.InputButton), a[0], true);
+                    Tap(down => InputDriver.SetMouseButton(mouseButton, down), a.Length > 1 ? a[1].ToLowerInvariant() : "tap");
+                    break;
                 case "wait":
                     Wait(Number(a[0]));
                     break;
@@ -172,6 +180,8 @@ namespace Start
         }
 
         private static float Number(string s) => float.Parse(s, CultureInfo.InvariantCulture);
+
+        private static string F(float value) => value.ToString("0.##", CultureInfo.InvariantCulture);
 
         /// <summary>An optional action value: one number, or two numbers for a Vector2.</summary>
         private static object Value(string[] a, int from)
@@ -200,15 +210,18 @@ namespace Start
             else if (InputManager.Instance.FindButton(control) != null) InputManager.Instance.ReleaseButton(control);
         }
 
-        private void Key(string key, string how)
+        private void Key(string key, string how) => Tap(down => InputDriver.SetKey(key, down), how);
+
+        /// <summary>Presses a key or button for one frame ("tap"), or only presses ("down") or releases ("up") it.</summary>
+        private void Tap(Action<bool> set, string how)
         {
-            if (how != "up") InputDriver.SetKey(key, true);
+            if (how != "up") set(true);
             if (how == "tap")
             {
                 Frames(1);
-                InputDriver.SetKey(key, false);
+                set(false);
             }
-            else if (how == "up") InputDriver.SetKey(key, false);
+            else if (how == "up") set(false);
             Frames(1);
         }
 
@@ -298,6 +311,14 @@ namespace Start
             output.WriteLine("main state: " + (main != null && main.getCurrentStateObject() != null ? main.CurrentState.ToString() : "none"));
             CameraManager cameras = UnityEngine.Object.FindFirstObjectByType<CameraManager>();
             output.WriteLine("camera mode: " + (cameras != null ? cameras.CameraModeId.ToString() : "none"));
+            Unity.Cinemachine.CinemachineCamera live = Unity.Cinemachine.CinemachineCamera.Live;
+            Unity.Cinemachine.CinemachineOrbitalFollow orbit = live != null ? live.GetComponent<Unity.Cinemachine.CinemachineOrbitalFollow>() : null;
+            output.WriteLine("camera: " + (live != null ? live.name : "none") + (orbit != null ? " orbit " + F(orbit.Orbits.Center.Height) + "/" + F(orbit.Orbits.Center.Radius) + " turned " + F(orbit.HorizontalAxis.Value) : "")
+                + "; cursor " + (Cursor.visible ? (Cursor.current != null ? Cursor.current.name : "shown") : "hidden") + " " + Cursor.lockState + "; input " + GameSettings.instance.InputType);
+            if (MMSoundManager.HasInstance)
+            {
+                output.WriteLine("sounds: " + string.Join(" ", MMSoundManager.Instance.Sounds.Select(s => s.Clip.name + " " + s.Track + " " + F(s.Volume))));
+            }
             LevelManager level = UnityEngine.Object.FindFirstObjectByType<LevelManager>();
             if (level != null && level.Players.Count > 0)
             {

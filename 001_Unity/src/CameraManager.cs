@@ -203,6 +203,7 @@ public class CameraManager : MMSingletonOwn<CameraManager>
 
     private void OnEnterCameraAreaEvent(EnterCameraAreaEvent e)
     {
+        updateCameraPositionDueToState(e.CameraAreaId);
     }
 
     /// <summary>

@@ -10,7 +10,7 @@ using ZenbeNia;
 public class CursorHandler : MonoBehaviour
 {
     private Dictionary<CursorId, CursorObject> cursorObjects = new Dictionary<CursorId, CursorObject>();
-    private CursorId overriddenCursor;
+    private CursorId overriddenCursor = CursorId.None;
     private void Awake()
     {
         foreach (CursorObject cursorObject in GetComponentsInChildren<CursorObject>())
@@ -26,7 +26,7 @@ public class CursorHandler : MonoBehaviour
     private void setCursor(CursorId wantedCursorId)
     {
         // Hides and locks the cursor.
-        if (wantedCursorId ==  CursorId.None)
+        if (wantedCursorId ==  CursorId.NoneAndLocked)
         {
             Cursor.visible = false;
             Cursor.lockState = CursorLockMode.Locked;
@@ -73,7 +73,6 @@ public class CursorHandler : MonoBehaviour
         bool shouldShowWeaponReticle = GameCommon.Instance.PlayerCharacter.shouldShowWeaponReticle();
         if (GameSettings.instance.InputType != InputType.MouseKeyboard)
         {
-            // NoneAndLocked is not handled by setCursor, so it unlocks and shows the cursor.
             setCursor(CursorId.NoneAndLocked);
             Events.instance.Call(new WeaponAimUpdateEvent(false, false));
 

@@ -21,7 +21,7 @@ public class TelephonePoleManager : MonoBehaviour
     /// Wires per pair, used as an index into both poles' connection points, so it must not exceed
     /// their count.
     /// </summary>
-    public int numberOfConnections = 4; // Number of connections between poles
+    public int numberOfConnections = 2; // Number of connections between poles
 
     [Header("Line Settings")]
     public Material lineMaterial;
@@ -70,7 +70,12 @@ public class TelephonePoleManager : MonoBehaviour
         for (int i = 0; i < connections.Count - 1; i++)
         {
             var connection = connections[i];
-            if (connection.closestPole == null) continue;
+            // An unpaired pole keeps an empty slot, so renderer sets stay at their connection's index.
+            if (connection.closestPole == null)
+            {
+                lineRenderers.Add(new LineRenderer[0]);
+                continue;
+            }
 
             LineRenderer[] poleRenderers = new LineRenderer[numberOfConnections];
             for (int j = 0; j < numberOfConnections; j++)

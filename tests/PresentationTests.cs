@@ -1,0 +1,191 @@
+using System.Linq;
+using MoreMountains.Feedbacks;
+using MoreMountains.Tools;
+using Unity.Cinemachine;
+using UnityEngine;
+using UnityEngine.Rendering;
+using Xunit;
+using ZenbeNia;
+
+namespace Tests
+{
+    /// <summary>Presentation (JOBS.md P1-P8): camera, cursor, music, covers, wires, effects, world scripts, vehicle.</summary>
+    public class PresentationTests
+    {
+        private static CinemachineOrbitalFollow Orbit => GameObject.Find("NormalCamera").GetComponent<CinemachineOrbitalFollow>();
+
+        private static string CameraMode => Object.FindFirstObjectByType<CameraManager>().CameraModeId.ToString();
+
+        private static float MusicVolume => MMSoundManager.Instance.Sounds.Single(s => s.Track == MMSoundManager.MMSoundManagerTracks.Music).Volume;
+
+        [Fact]
+        public void P1_CameraModesZoomAndRotationFollowTheirActions()
+        {
+            using GameRun run = new GameRun();
+            Assert.Equal("Action", CameraMode);
+            Assert.False(Cursor.visible);
+            Assert.Equal(9f, Orbit.Orbits.Center.Height, 2);
+
+            run.Do("press PlayerControls.ToggleActionMode", "wait 0.5");
+            Assert.Equal("Normal", CameraMode);
+            Assert.NotNull(run.Visible("ActionModePanel"));
+            Assert.True(Cursor.visible);
+            Assert.Equal("MouseKeyboard_InGame", Cursor.current.name);
+            Assert.Equal(12f, Orbit.Orbits.Center.Height, 2);
+            Assert.Equal(8f, Orbit.Orbits.Center.Radius, 2);
+
+            run.Do("down PlayerControls.RotateActivated", "wait 0.2");
+            Assert.Equal("RotateWithMouse", CameraMode);
+            Assert.False(Cursor.visible);
+            run.Do("up PlayerControls.RotateActivated", "wait 0.2");
+            Assert.Equal("Normal", CameraMode);
+
+            run.Do("press PlayerControls.Zoom", "wait 0.5");
+            Assert.Equal(9f, Orbit.Orbits.Center.Height, 2);
+            Assert.Equal(6f, Orbit.Orbits.Center.Radius, 2);
+            run.Do("press PlayerControls.ScrollWheelAction 0 1", "wait 0.5");
+            Assert.Equal(12f, Orbit.Orbits.Center.Height, 2);
+
+            run.Do("press PlayerControls.RotateClockwiseButton", "wait 2");
+            Assert.InRange(Orbit.HorizontalAxis.Value, 45f, 50f);
+
+            // Walking into the action camera area zooms in; the main camera follows the player on the orbit.
+            run.Do("move 0 -1 2.5", "wait 0.5");
+            Assert.Equal(9f, Orbit.Orbits.Center.Height, 2);
+            Vector3 offset = Camera.main.transform.position - GameObject.FindWithTag("Player").transform.position;
+            Assert.Equal(10f, offset.y, 1);
+            Assert.Equal(6f, new Vector2(offset.x, offset.z).magnitude, 1);
+            run.AssertNoExceptions();
+        }
+
+        [Fact]
+        public void P2_InputDeviceChangesSwitchTheInputModeCursorAndModePanel()
+        {
+            using GameRun run = new GameRun();
+            run.Do("press PlayerControls.ToggleActionMode", "wait 0.5");
+
+            string output = run.Do("pad south", "wait 0.2");
+            Assert.Contains("shouldAutoChangeToGamePad", output);
+            Assert.Equal(InputType.Controller, GameSettings.instance.InputType);
+            Assert.Null(run.Visible("Modes"));
+            Assert.False(Cursor.visible);
+            Assert.Equal("Action", CameraMode);
+
+            run.Do("mousebutton left", "wait 0.2");
+            Assert.Equal(InputType.MouseKeyboard, GameSettings.instance.InputType);
+            Assert.NotNull(run.Visible("ActionModePanel"));
+            Assert.Equal("Normal", CameraMode);
+            Assert.Equal("MouseKeyboard_InGame", Cursor.current.name);
+
+            // A menu overrides the cursor until it closes.
+            run.Do("press Pause");
+            Assert.Equal("MouseKeyboard_PauseMenu", Cursor.current.name);
+            run.Do("click ResumeButton", "wait 0.5");
+            Assert.Equal("MouseKeyboard_InGame", Cursor.current.name);
+            run.AssertNoExceptions();
+        }
+
+        [Fact]
+        public void P3_MusicFadesInAtStartThenOutAndBackAroundAnOverride()
+        {
+            using GameRun run = new GameRun(closeDemoMenu: false);
+            Assert.InRange(MusicVolume, 0.1f, 0.7f);
+            run.Do("wait 2.5");
+            Assert.Equal(0.8f, MusicVolume, 3);
+
+            // The gramophone's override, as its hotspot state action sends it.
+            Events.instance.Call(new OverrideBackgroundMusicEvent(OverrideBackgroundMusicType.StartPlayingOverriden, "Gramophone"));
+            run.Do("wait 2.1");
+            Assert.Equal(0f, MusicVolume, 3);
+            Events.instance.Call(new OverrideBackgroundMusicEvent(OverrideBackgroundMusicType.StopPlayingOverriden, "Gramophone"));
+            run.Do("wait 2.9");
+            Assert.Equal(0f, MusicVolume, 3);
+            run.Do("wait 4.2");
+            Assert.Equal(0.8f, MusicVolume, 3);
+            run.AssertNoExceptions();
+        }
+
+        [Fact]
+        public void P4_ADoorsCoverFadesOutAndTheCeilingTriggerTogglesTheCeiling()
+        {
+            using GameRun run = new GameRun();
+            Renderer cover = GameObject.Find("DoorCover").GetComponent<Renderer>();
+
+            // The event an opening door sends for its cover.
+            Events.instance.Call(new RemoveCoverObjectEvent("DoorCover", 1.5f));
+            run.Do("wait 1.6");
+            Assert.Equal(0f, cover.material.color.a, 3);
+            Assert.Equal(1f, GameObject.Find("SlideDoorCover").GetComponent<Renderer>().material.color.a, 3);
+            Assert.True(GameCommon.Instance.GameState.CoverObjectsRemoved["DoorCover"]);
+
+            MeshRenderer ceiling = GameObject.Find("Ceiling").GetComponent<MeshRenderer>();
+            run.Do("move 0 -1 5");
+            Assert.Equal(ShadowCastingMode.ShadowsOnly, ceiling.shadowCastingMode);
+            run.Do("move 0 1 5", "move 0 -1 5");
+            Assert.Equal(ShadowCastingMode.On, ceiling.shadowCastingMode);
+            run.AssertNoExceptions();
+        }
+
+        [Fact]
+        public void P5_EachPoleIsWiredToItsNearestFreePoleWithSaggingSwayingWires()
+        {
+            using GameRun run = new GameRun();
+            LineRenderer[] wires = GameObject.Find("TelephonePoleManager").GetComponentsInChildren<LineRenderer>().Where(l => l.name.StartsWith("Line_")).ToArray();
+            Assert.Equal(new[] { "Line_TelephonePole0_to_TelephonePole1_Conn0", "Line_TelephonePole0_to_TelephonePole1_Conn1", "Line_TelephonePole2_to_TelephonePole3_Conn0", "Line_TelephonePole2_to_TelephonePole3_Conn1" }, wires.Select(w => w.name));
+            Assert.All(wires, w => Assert.True(w.enabled));
+
+            LineRenderer wire = wires[2];
+            Assert.Equal(GameObject.Find("TelephonePole2").transform.Find("PointA").position, wire.GetPosition(0));
+            Assert.InRange(wire.GetPosition(5).y, 7f - 4f - 0.6f, 7f - 4f + 0.6f);
+            Vector3 before = wire.GetPosition(5);
+            run.Do("wait 0.5");
+            Assert.NotEqual(before, wire.GetPosition(5));
+            Assert.True(GameObject.Find("WindLine").GetComponent<LineRenderer>().GetPosition(5).y < 7f);
+            run.AssertNoExceptions();
+        }
+
+        [Fact]
+        public void P6_BulletHitsTakeTheirFeedbackFromThePoolAndEffectsSpawnFromTheirPrefab()
+        {
+            using GameRun run = new GameRun();
+            GameObject crate = GameObject.Find("WoodenCrate");
+
+            for (int i = 0; i < 4; i++)
+            {
+                crate.GetComponent<ReactOnProjectile>().OnProjectileHit(new DamageData { projectileDamageData = new ProjectileDamageData { damage = 1, hitPoint = crate.transform.position, hitNormal = Vector3.left } });
+            }
+            run.Do("frames 1");
+            MMF_Player[] played = crate.GetComponentsInChildren<MMF_Player>();
+            Assert.NotEmpty(played);
+            Assert.All(played, p => Assert.StartsWith("WoodHitFeedback-", p.name));
+            Assert.True(played.All(p => p.IsPlaying));
+            Assert.True(crate.GetComponent<ReactOnProjectile>().isDestroyed());
+
+            Events.instance.Call(new PlayEffectEvent(EffectId.ItemPickup, new Vector3(1f, 0f, 2f), Quaternion.identity));
+            EffectObjectMMFeedbacks effect = Object.FindFirstObjectByType<EffectObjectMMFeedbacks>();
+            Assert.Equal(new Vector3(1f, 0f, 2f), effect.transform.position);
+            Assert.True(effect.feedbackPlayer.IsPlaying);
+            run.AssertNoExceptions();
+        }
+
+        [Fact]
+        public void P8_EInsideTheCarTriggerSwapsToTheCarCameraAndBack()
+        {
+            using GameRun run = new GameRun();
+            GameObject player = GameObject.FindWithTag("Player");
+
+            run.Do("key E");
+            Assert.Equal("NormalCamera", CinemachineCamera.Live.name);
+            run.Do("move -1 0 4.5", "key E", "wait 0.5");
+            Assert.Equal("CarCamera", CinemachineCamera.Live.name);
+            Assert.False(player.activeSelf);
+            Assert.False(GameObject.Find("Car").GetComponent<Rigidbody>().isKinematic);
+
+            run.Do("key E", "wait 0.5");
+            Assert.Equal("NormalCamera", CinemachineCamera.Live.name);
+            Assert.True(player.activeSelf);
+            Assert.Equal(5f, player.transform.position.z, 1);
+            run.AssertNoExceptions();
+        }
+    }
+}
