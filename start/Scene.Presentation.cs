@@ -1,6 +1,7 @@
 // The scene's presentation: music, covers and a ceiling, camera areas, telephone poles and wires, effects and their
 // pools, the small world scripts (each where it runs), the vehicle and the small UI bits.
 using System.Collections.Generic;
+using System.Linq;
 using AshVP;
 using MoreMountains.Tools;
 using TMPro;
@@ -22,15 +23,7 @@ namespace Start
             track.loop = true;
             track.volume = 0.8f;
 
-            // Covers over the rooms behind the doors (the doors name them in coverIdToRemoveOnOpen).
-            Make.Object("CoverObjectHandler").AddComponent<CoverObjectHandler>();
-            Material coverMaterial = new Material(Shader.Find("Universal Render Pipeline/Lit")) { name = "Cover" };
-            foreach (string coverId in new[] { "DoorCover", "SlideDoorCover" })
-            {
-                GameObject cover = Make.Object(coverId, null, new Vector3(0f, 3f, 0f));
-                cover.AddComponent<MeshRenderer>().SetMaterials(new List<Material> { coverMaterial });
-                cover.AddComponent<CoverObject>().coverId = coverId;
-            }
+            BuildCovers();
 
             // South of the start: the action camera area, a room whose ceiling hides while the player is in, the
             // explore camera area.
@@ -46,6 +39,30 @@ namespace Start
             BuildWorldScripts();
             BuildVehicle();
             BuildUiBits();
+        }
+
+        /// <summary>
+        /// A cover over the room behind each door (or state action) that names one in coverIdToRemoveOnOpen, unless the
+        /// scene already has it; every cover's renderer gets a cover material to fade.
+        /// </summary>
+        private void BuildCovers()
+        {
+            Make.Object("CoverObjectHandler").AddComponent<CoverObjectHandler>();
+            Material coverMaterial = new Material(Shader.Find("Universal Render Pipeline/Lit")) { name = "Cover" };
+            Dictionary<string, CoverObject> covers = Object.FindObjectsByType<CoverObject>(FindObjectsInactive.Include, FindObjectsSortMode.None).ToDictionary(c => c.coverId);
+            foreach (MonoBehaviour namer in Object.FindObjectsByType<MonoBehaviour>(FindObjectsInactive.Include, FindObjectsSortMode.None))
+            {
+                if (namer.GetType().GetField("coverIdToRemoveOnOpen")?.GetValue(namer) is string id && id != "" && !covers.ContainsKey(id))
+                {
+                    covers[id] = Make.Object(id, null, namer.transform.position + new Vector3(0f, 3f, 4f)).AddComponent<CoverObject>();
+                    covers[id].coverId = id;
+                }
+            }
+            foreach (CoverObject cover in covers.Values)
+            {
+                Renderer renderer = cover.GetComponent<Renderer>() ?? cover.gameObject.AddComponent<MeshRenderer>();
+                if (renderer.material == null) renderer.SetMaterials(new List<Material> { coverMaterial });
+            }
         }
 
         /// <summary>Four poles in a row far west, wired by the manager; a wind line spans the gap it leaves.</summary>
@@ -72,8 +89,7 @@ namespace Start
         private void BuildEffects()
         {
             Make.Object("EffectHandler").AddComponent<EffectHandler>();
-            GameObject resources = Make.Object("ResourceHandler");
-            resources.AddComponent<ResourceHandler>();
+            ResourceHandler resources = Object.FindFirstObjectByType<ResourceHandler>(FindObjectsInactive.Include) ?? Make.Object("ResourceHandler").AddComponent<ResourceHandler>();
             SimpleObjectPoolerOwn pool = Make.Object("WoodHitPool", resources.transform).AddComponent<SimpleObjectPoolerOwn>();
             pool.poolId = PoolId.Feedback_hittingWood;
             pool.GameObjectToPool = Assets.WoodHit.gameObject;

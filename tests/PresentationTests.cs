@@ -169,6 +169,68 @@ namespace Tests
         }
 
         [Fact]
+        public void P7_WorldScriptsReactToThePlayerWhereTheyStand()
+        {
+            using GameRun run = new GameRun();
+            AudioSource radio = GameObject.Find("Radio").GetComponent<AudioSource>();
+            int Footprints() => Object.FindObjectsByType<UnityEngine.Rendering.Universal.DecalProjector>(FindObjectsSortMode.None).Length;
+            Assert.True(radio.GetComponent<AudioHighPassFilter>().enabled);
+            Assert.Equal(0f, Mathf.DeltaAngle(0f, GameObject.Find("Buoy").transform.localEulerAngles.z), 0);
+            Assert.Contains("NbrOfWalls found: 2", run.Output);
+            Assert.Contains("Stored 12 breakable items", run.Output);
+
+            run.Do("move 1 0 2");
+            Assert.False(radio.GetComponent<AudioHighPassFilter>().enabled);
+            Assert.True(Footprints() > 2);
+            Assert.True(Vector3.Distance(new Vector3(12f, 6f, -3f), GameObject.Find("PlayerSpotlight").transform.position) < 0.01f);
+            ParticleSystem fire = GameObject.Find("Fire").GetComponent<ParticleSystem>();
+            float rate = fire.emission.rateOverTime.constant;
+            run.Do("move 0 -1 1.5");
+            Assert.Equal(0f, radio.volume);
+            Assert.NotEqual(rate, fire.emission.rateOverTime.constant);
+            Assert.Equal(fire.emission.rateOverTime.constant, GameObject.Find("Sparks").GetComponent<ParticleSystem>().emission.rateOverTime.constant);
+            run.Do("move 0 1 1.5", "wait 3");
+            Assert.Equal(1f, radio.volume);
+            Assert.Equal(0, Footprints());
+
+            // The container opens and closes with E while the player stands in it.
+            run.Do("move 1 0 2.1667", "move 0 -1 2", "key E");
+            Animator lid = GameObject.Find("TempContainer").GetComponent<Animator>();
+            Assert.Equal("Open", lid.lastPlayedState);
+            run.Do("key E");
+            Assert.Equal("Close", lid.lastPlayedState);
+
+            // The engine's particle-collision message for a shell hitting the floor, and a drop's wake-up call.
+            GameObject shells = GameObject.Find("ShellParticles");
+            EngineLoop.SendToBehaviours(shells, "OnParticleCollision", GameObject.Find("Floor"));
+            Assert.True(shells.GetComponent<AudioSource>().isPlaying);
+            Rigidbody buoy = GameObject.Find("Buoy").GetComponent<Rigidbody>();
+            float y = buoy.transform.position.y;
+            Events.instance.Call(new WakeRigidbodiesAtPointEvent(buoy.transform.position));
+            run.Do("frames 5");
+            Assert.True(buoy.transform.position.y > y + 0.02f);
+            run.AssertNoExceptions();
+        }
+
+        [Fact]
+        public void P7_VersionHoverColoursAndTheQuitButton()
+        {
+            using GameRun run = new GameRun();
+            Assert.Contains("VersionText: \"v0.1\"", run.Do("screen"));
+
+            run.Do("press Pause");
+            Vector2 resume = UnityEngine.EventSystems.PointerDriver.ScreenCentre(run.Visible("ResumeButton"));
+            run.Do("mouse " + resume.x + " " + resume.y);
+            Assert.Equal(Color.red, run.Visible("ResumeButton").GetComponentInChildren<TMPro.TextMeshProUGUI>().color);
+            run.Do("mouse 0 0");
+            Assert.Equal(Color.white, run.Visible("ResumeButton").GetComponentInChildren<TMPro.TextMeshProUGUI>().color);
+
+            Assert.Contains("Application.Quit", run.Do("click QuitGameButton"));
+            Assert.True(run.Host.QuitRequested);
+            run.AssertNoExceptions();
+        }
+
+        [Fact]
         public void P8_EInsideTheCarTriggerSwapsToTheCarCameraAndBack()
         {
             using GameRun run = new GameRun();
