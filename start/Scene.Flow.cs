@@ -50,24 +50,13 @@ namespace Start
             demo.GetComponent<DemoMenuHandler>().startButton = letsGo;
             demo.GetComponent<DemoMenuHandler>().readyToPlayFeedback = Make.Feedback("ReadyToPlayFeedback", demo.transform);
 
-            // The pause menu reads its Vsync button's label before it shows, so its buttons stay active: they are
-            // shown and hidden by the menu's show and hide feedbacks instead of with the panel.
             GameObject pause = Screen<PauseMenuHandler>("PauseMenu", StageUIType.PauseMenu, out Transform pausePanel);
             Make.Text("Title", pausePanel, "PAUSED", new Vector2(0, 200), new Vector2(400, 60));
-            PauseMenuHandler pauseHandler = pause.GetComponent<PauseMenuHandler>();
-            GameObject pauseButtons = Make.Ui("PauseMenuButtons", pause.transform, default, new Vector2(800, 700));
-            CanvasGroup pauseGroup = pauseButtons.AddComponent<CanvasGroup>();
-            pauseGroup.alpha = 0f;
-            pauseGroup.blocksRaycasts = false;
-            pauseHandler.onShowFeedback = Make.Feedback("OnShowFeedback", pause.transform);
-            pauseHandler.onShowFeedback.FeedbacksList.Add(new MMF_CanvasGroup { TargetCanvasGroup = pauseGroup, Alpha = 1f });
-            pauseHandler.onHideFeedback = Make.Feedback("OnHideFeedback", pause.transform);
-            pauseHandler.onHideFeedback.FeedbacksList.Add(new MMF_CanvasGroup { TargetCanvasGroup = pauseGroup, Alpha = 0f });
-            pauseHandler.startButton = MenuButton("ResumeButton", pauseButtons.transform, StageUIButtonId.Resume, "RESUME", 0);
-            MenuButton("RestartButton", pauseButtons.transform, StageUIButtonId.Restart, "RESTART", 1);
-            MenuButton("VsyncButton", pauseButtons.transform, StageUIButtonId.Vsync, "VSYNC", 2);
-            MenuButton("DiscordButton", pauseButtons.transform, StageUIButtonId.Discord, "DISCORD", 3);
-            MenuButton("MainMenuButton", pauseButtons.transform, StageUIButtonId.MainMenu, "MAIN MENU", 4);
+            pause.GetComponent<PauseMenuHandler>().startButton = MenuButton("ResumeButton", pausePanel, StageUIButtonId.Resume, "RESUME", 0);
+            MenuButton("RestartButton", pausePanel, StageUIButtonId.Restart, "RESTART", 1);
+            MenuButton("VsyncButton", pausePanel, StageUIButtonId.Vsync, "VSYNC", 2);
+            MenuButton("DiscordButton", pausePanel, StageUIButtonId.Discord, "DISCORD", 3);
+            MenuButton("MainMenuButton", pausePanel, StageUIButtonId.MainMenu, "MAIN MENU", 4);
 
             GameObject death = Screen<DeathMenuHandler>("GameOverScreen", StageUIType.GameOverScreenId, out Transform deathPanel);
             Make.Text("Title", deathPanel, "GAME OVER", new Vector2(0, 200), new Vector2(400, 60));

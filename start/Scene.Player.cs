@@ -125,7 +125,8 @@ namespace Start
             GameObject filler = Make.Ui("Filler", hold.transform, default, new Vector2(80, 80));
             Image fill = Make.Image("CircleFill", filler.transform, default, new Vector2(80, 80));
             fill.raycastTarget = false;
-            Make.Ui("Slider", hold.transform).AddComponent<Slider>();
+            // A display, not a control: menu navigation passes it by.
+            Make.Ui("Slider", hold.transform).AddComponent<Slider>().interactable = false;
             hold.AddComponent<HoldInteractIndicator>().circleFill = fill;
 
             GameObject extra = Make.Ui("ExtraInteractIndicator", canvas, default, new Vector2(80, 80));

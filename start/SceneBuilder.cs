@@ -14,8 +14,11 @@ namespace Start
         /// <summary>The screen-space canvas holding the game's UI.</summary>
         private Transform canvas;
 
+        private string sceneName;
+
         public void Build(string sceneName)
         {
+            this.sceneName = sceneName;
             using (EngineLoop.SceneBuild())
             {
                 BuildManagers();
@@ -50,12 +53,26 @@ namespace Start
             Make.Object("EventSystem").AddComponent<EventSystem>();
         }
 
-        /// <summary>The floor the level stands on.</summary>
+        /// <summary>The floor the level stands on, the exit to the next scene and an info screen trigger.</summary>
         private void BuildWorld()
         {
             GameObject floor = Make.Object("Floor", null, new Vector3(0f, -0.5f, 0f));
             floor.layer = LayerMask.NameToLayer("Ground");
             floor.AddComponent<BoxCollider>().size = new Vector3(200f, 1f, 200f);
+
+            GameObject exit = Make.Object("SceneExit", null, new Vector3(0f, 1f, 40f));
+            exit.AddComponent<BoxCollider>().size = new Vector3(6f, 2f, 2f);
+            exit.GetComponent<BoxCollider>().isTrigger = true;
+            exit.AddComponent<LoadSceneCollider>().sceneId = sceneName == "Outside" ? SceneId.Inside : SceneId.Outside;
+
+            GameObject info = Make.Object("ExplosionsInfo", null, new Vector3(-20f, 0f, 0f));
+            GameObject infoTrigger = Make.Object("Trigger", info.transform, new Vector3(0f, 1f, 0f));
+            infoTrigger.AddComponent<BoxCollider>().size = new Vector3(2f, 2f, 2f);
+            infoTrigger.GetComponent<BoxCollider>().isTrigger = true;
+            InGameInfoScreenCollider screen = infoTrigger.AddComponent<InGameInfoScreenCollider>();
+            screen.id = InGameInfoScreenId.Explosions;
+            screen.feedback_player = Make.Feedback("InfoFeedback", info.transform);
+            screen.exclamationMark = Make.Object("ExclamationMark", info.transform, new Vector3(0f, 2.5f, 0f));
         }
     }
 }

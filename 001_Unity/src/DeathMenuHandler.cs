@@ -1,3 +1,4 @@
+using MoreMountains.TopDownEngine;
 using ZenbeNia;
 using ZenbeNia.StageUI;
 using UnityEngine;
@@ -39,6 +40,7 @@ public class DeathMenuHandler : AbstractPauseMenuHandler
         // Hidden before RestartEvent is raised, so restart handlers run with the menu already
         // gone.
         gameObject.SetActive(false);
+        TopDownEngineEvent.Trigger(TopDownEngineEventTypes.UnPause, null);
         Events.instance.Call(new RestartEvent());
     }
     

@@ -3,6 +3,7 @@ using MoreMountains.Tools;
 using ZenbeNia;
 
 using UnityEngine;
+using UnityEngine.SceneManagement;
 
 /// <summary>
 /// Persists across scene loads and owns the live GameState. Save and load both use the fixed slot
@@ -22,6 +23,14 @@ public class GameStateHandler : MMSingleton<GameStateHandler>
         // The object is detached first, because DontDestroyOnLoad applies only to root objects.
         transform.SetParent(null);
         DontDestroyOnLoad(gameObject);
+        // Subscribed in Start, after the game manager's Awake subscription, so on every unload this
+        // runs after its listener clear and the save and load listeners are added back.
+        SceneManager.sceneUnloaded += OnSceneUnloaded;
+    }
+
+    private void OnSceneUnloaded(Scene scene)
+    {
+        OnEnable();
     }
 
 
@@ -34,7 +43,7 @@ public class GameStateHandler : MMSingleton<GameStateHandler>
     {
         // Replaces the whole state object, so references other code holds to the old GameState
         // become stale. Listeners are told to refresh the scene afterwards.
-        GameState = SaveLoad.LoadObject<GameState>("QuickSave", true, true);
+        GameState = SaveLoad.LoadObject<GameState>("QuickSave", false, true);
 
         Events.instance.Call(new UpdateSceneDueToSavedStateEvent());
     }

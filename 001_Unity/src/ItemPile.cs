@@ -44,6 +44,7 @@ public class ItemPile
         this.amount = amount;
     }
     
+    [Newtonsoft.Json.JsonConstructor]
     public ItemPile(ItemId itemId, int amount )
     {
         this.itemId = itemId;

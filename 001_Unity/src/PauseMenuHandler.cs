@@ -17,7 +17,7 @@ public class PauseMenuHandler : AbstractPauseMenuHandler
 
     private void updateDueToState()
     {
-        TMP_Text text = StageUIButtons[StageUIButtonId.Vsync].GetComponentInChildren<TMP_Text>();
+        TMP_Text text = StageUIButtons[StageUIButtonId.Vsync].GetComponentInChildren<TMP_Text>(true);
         text.text = GameSettings.instance.VsyncOn ? "VSYNC IS ON" : "VSYNC IS OFF";
         // Applies the stored setting each time the label is refreshed, so a toggle takes effect at
         // once.

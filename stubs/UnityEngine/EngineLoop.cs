@@ -45,6 +45,7 @@ namespace UnityEngine
         internal static Action<float> PhysicsStepHook;
         internal static Action LateFrameHook;
         internal static Action ResetHook;
+        internal static Action SceneUnloadHook;
 
         internal static bool CreatingAssets => assetDepth > 0;
 
@@ -695,6 +696,7 @@ namespace UnityEngine
             }
             Cleanup();
             timedDestroys.RemoveAll(d => d.obj == null);
+            SceneUnloadHook?.Invoke();
             SceneManager.RaiseUnloaded(old);
             SceneManager.SetActiveSceneName(name);
             SceneBuilder?.Invoke(name);

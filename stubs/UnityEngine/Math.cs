@@ -1,14 +1,16 @@
 // Stand-in for Unity's math value types (UnityEngine: Vector2/3/4, Vector2Int, Quaternion, Color, Mathf, Rect,
-// Ray, Plane, Bounds, Random): plain value math with the members the project calls.
+// Ray, Plane, Bounds, Random): plain value math with the members the project calls. Like the engine's, the vectors,
+// quaternions and colours save as their fields only (data contracts, which the JSON serializer honours).
 using System;
+using System.Runtime.Serialization;
 
 namespace UnityEngine
 {
-    [Serializable]
+    [Serializable, DataContract]
     public struct Vector2 : IEquatable<Vector2>
     {
-        public float x;
-        public float y;
+        [DataMember] public float x;
+        [DataMember] public float y;
 
         public Vector2(float x, float y) { this.x = x; this.y = y; }
 
@@ -107,12 +109,12 @@ namespace UnityEngine
         public override string ToString() => $"({x}, {y})";
     }
 
-    [Serializable]
+    [Serializable, DataContract]
     public struct Vector3 : IEquatable<Vector3>
     {
-        public float x;
-        public float y;
-        public float z;
+        [DataMember] public float x;
+        [DataMember] public float y;
+        [DataMember] public float z;
 
         public Vector3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
         public Vector3(float x, float y) { this.x = x; this.y = y; z = 0; }
@@ -229,10 +231,10 @@ namespace UnityEngine
         public override string ToString() => $"({x:F2}, {y:F2}, {z:F2}, {w:F2})";
     }
 
-    [Serializable]
+    [Serializable, DataContract]
     public struct Quaternion : IEquatable<Quaternion>
     {
-        public float x, y, z, w;
+        [DataMember] public float x, y, z, w;
 
         public Quaternion(float x, float y, float z, float w) { this.x = x; this.y = y; this.z = z; this.w = w; }
 
@@ -405,10 +407,10 @@ namespace UnityEngine
         public override string ToString() => $"({x:F5}, {y:F5}, {z:F5}, {w:F5})";
     }
 
-    [Serializable]
+    [Serializable, DataContract]
     public struct Color : IEquatable<Color>
     {
-        public float r, g, b, a;
+        [DataMember] public float r, g, b, a;
 
         public Color(float r, float g, float b, float a) { this.r = r; this.g = g; this.b = b; this.a = a; }
         public Color(float r, float g, float b) : this(r, g, b, 1f) { }

@@ -1,6 +1,6 @@
 // Replacement for MoreMountains.Feedbacks' feedbacks (MMF_Feedback, MMF_InstantiateObject, MMF_Sound,
-// MMF_MMSoundManagerSound, MMF_Pause, MMF_CanvasGroup): the steps an MMF_Player plays. Sounds go to the
-// MMSoundManager, which keeps their state; a pause only takes time and holds back the feedbacks after it.
+// MMF_MMSoundManagerSound, MMF_Pause): the steps an MMF_Player plays. Sounds go to the MMSoundManager, which keeps
+// their state; a pause only takes time and holds back the feedbacks after it.
 using System;
 using MoreMountains.Tools;
 using UnityEngine;
@@ -137,24 +137,6 @@ namespace MoreMountains.Feedbacks
 
         protected override void CustomPlayFeedback(Vector3 position, float feedbacksIntensity = 1.0f)
         {
-        }
-    }
-
-    /// <summary>host: shows or hides a CanvasGroup at once (its alpha, and whether it takes pointer input).</summary>
-    [Serializable]
-    public class MMF_CanvasGroup : MMF_Feedback
-    {
-        public CanvasGroup TargetCanvasGroup;
-        public float Alpha = 1f;
-
-        protected override void CustomPlayFeedback(Vector3 position, float feedbacksIntensity = 1.0f)
-        {
-            if (TargetCanvasGroup == null)
-            {
-                return;
-            }
-            TargetCanvasGroup.alpha = Alpha;
-            TargetCanvasGroup.blocksRaycasts = Alpha > 0f;
         }
     }
 }

@@ -38,6 +38,7 @@ namespace UnityEngine.InputSystem
         internal static void HookFrame()
         {
             EngineLoop.EarlyUpdateHook += FrameStart;
+            EngineLoop.SceneUnloadHook += UnloadSceneActions;
         }
 #pragma warning restore CA2255
 
@@ -136,6 +137,15 @@ namespace UnityEngine.InputSystem
         // ---- Runtime ------------------------------------------------------------------------------------------
 
         internal static void Register(InputAction action) => actions.Add(action);
+
+        /// <summary>
+        /// A scene load unloads the assets nothing kept references: the action assets the unloaded scene's objects made
+        /// (no object kept across loads holds one) stop taking input.
+        /// </summary>
+        private static void UnloadSceneActions()
+        {
+            actions.Clear();
+        }
 
         internal static Controls.ButtonControl MouseButton(PointerEventData.InputButton button)
         {
