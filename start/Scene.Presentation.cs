@@ -190,11 +190,11 @@ namespace Start
             detector.hitSound.clip = Clip("GlassBreak", 0.5f);
         }
 
-        /// <summary>A car west of the start: E inside its trigger swaps the player's camera for the car's, E again swaps back.</summary>
+        /// <summary>A car south-west of the start: E inside its trigger swaps the player's camera for the car's, E again swaps back.</summary>
         private void BuildVehicle()
         {
-            GameObject car = Box("Car", new Vector3(-30f, 0.75f, 0f), new Vector3(2f, 1.5f, 4f), false);
-            ChangeControll control = Box("CarEnterZone", new Vector3(-30f, 1f, 0f), new Vector3(8f, 2f, 8f), true).AddComponent<ChangeControll>();
+            GameObject car = Box("Car", new Vector3(-28f, 0.75f, -28f), new Vector3(2f, 1.5f, 4f), false);
+            ChangeControll control = Box("CarEnterZone", new Vector3(-28f, 1f, -28f), new Vector3(8f, 2f, 8f), true).AddComponent<ChangeControll>();
             control.vehicleTransform = car.transform;
             control.car = car.AddComponent<carController>();
             control.carRB = car.AddComponent<Rigidbody>();
@@ -214,7 +214,7 @@ namespace Start
             version.raycastTarget = false;
             version.gameObject.AddComponent<VersionText>();
 
-            GameObject quit = Make.Image("QuitGameButton", GameObject.Find("PauseMenuButtons").transform, new Vector2(0, -300), new Vector2(300, 60)).gameObject;
+            GameObject quit = Make.Image("QuitGameButton", canvas.Find("PauseMenu/PauseMenuPanel"), new Vector2(0, -300), new Vector2(300, 60)).gameObject;
             QuitGameButton quitGame = quit.AddComponent<QuitGameButton>();
             quit.AddComponent<Button>().onClick.AddListener(quitGame.buttonPressed);
             Make.Text("Label", quit.transform, "QUIT GAME", default, new Vector2(280, 50));

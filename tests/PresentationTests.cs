@@ -238,7 +238,7 @@ namespace Tests
 
             run.Do("key E");
             Assert.Equal("NormalCamera", CinemachineCamera.Live.name);
-            run.Do("move -1 0 4.5", "key E", "wait 0.5");
+            run.Do("move -1 -1 5.6", "key E", "wait 0.5");
             Assert.Equal("CarCamera", CinemachineCamera.Live.name);
             Assert.False(player.activeSelf);
             Assert.False(GameObject.Find("Car").GetComponent<Rigidbody>().isKinematic);
@@ -246,7 +246,7 @@ namespace Tests
             run.Do("key E", "wait 0.5");
             Assert.Equal("NormalCamera", CinemachineCamera.Live.name);
             Assert.True(player.activeSelf);
-            Assert.Equal(5f, player.transform.position.z, 1);
+            Assert.Equal(-23f, player.transform.position.z, 1);
             run.AssertNoExceptions();
         }
     }
