@@ -169,6 +169,24 @@ namespace Tests
         }
 
         [Fact]
+        public void P6_AFullRotatedPoolHandsOutItsFirstObjectAgainSwitchedOff()
+        {
+            using GameRun run = new GameRun(closeDemoMenu: false);
+            RotatedObjectPooler pooler = new GameObject("BulletPool").AddComponent<RotatedObjectPooler>();
+            pooler.GameObjectToPool = new GameObject("Bullet");
+            pooler.PoolSize = 2;
+            pooler.PoolCanExpand = false;
+            pooler.FillObjectPool();
+
+            GameObject first = pooler.GetPooledGameObject();
+            first.SetActive(true);
+            pooler.GetPooledGameObject().SetActive(true);
+            Assert.Same(first, pooler.GetPooledGameObject());
+            Assert.False(first.activeSelf);
+            run.AssertNoExceptions();
+        }
+
+        [Fact]
         public void P7_WorldScriptsReactToThePlayerWhereTheyStand()
         {
             using GameRun run = new GameRun();
