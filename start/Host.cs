@@ -237,6 +237,9 @@ namespace Start
                 output.WriteLine("? nothing visible named " + name);
                 return;
             }
+            // The pointer comes over the object a frame before it presses, as a hand-moved pointer does.
+            PointerDriver.MoveTo(PointerDriver.ScreenCentre(target));
+            Frames(1);
             PointerDriver.Click(target, button);
             Frames(1);
         }
