@@ -507,9 +507,17 @@ public class InventoryManagerOwn : InventoryInputManager
 
     }
 
+    /// <summary>
+    /// The quick slots are the trotter's slots: choosing one equips it, as a drop on the equipped
+    /// slot does, when it holds an item that can be equipped.
+    /// </summary>
     private void OnSetChosenIndexEvent(SetChosenIndexEvent e)
     {
-
+        InventorySlot chosenSlot = trotterInventoryDisplay.SlotContainer[e.WantedIndex];
+        if (equippedSlot.canEquipItem(chosenSlot.CurrentItem))
+        {
+            equipSlot(chosenSlot);
+        }
     }
 
     /// <summary>
