@@ -13,7 +13,7 @@ namespace Start
 {
     internal partial class SceneBuilder
     {
-        public const string TrotterInventory = "TrotterInventory", HotSpotInventory = "HotSpotInventory";
+        public const string TrotterInventoryName = "TrotterInventory", ContainerInventoryName = "HotSpotInventory";
 
         private const float SlotStep = 80f;
         private static readonly Vector2 SlotSize = new Vector2(70f, 70f), PanelSize = new Vector2(420f, 480f);
@@ -37,13 +37,13 @@ namespace Start
 
             InventoryItemBackpackOwn[] backpacks = Resources.LoadAll<InventoryItemBackpackOwn>("OwnInventoryItems");
             Transform inventories = Make.Object("Inventories").transform;
-            InventoryItem[] trotter = Inventory<InventoryOwn>(inventories, TrotterInventory, 5).Content;
+            InventoryItem[] trotter = Inventory<InventoryOwn>(inventories, TrotterInventoryName, 5).Content;
             for (int i = 0; i < StartingItems.Length; i++)
             {
                 trotter[i] = Resources.Load<InventoryItem>("OwnInventoryItems/" + StartingItems[i].id).Copy();
                 trotter[i].Quantity = StartingItems[i].quantity;
             }
-            Inventory<HotSpotInventory>(inventories, HotSpotInventory, 25);
+            Inventory<HotSpotInventory>(inventories, ContainerInventoryName, 25);
             Inventory<OtherInventoryOwn>(inventories, Assets.EquipmentInventory, 1);
             foreach (InventoryItemBackpackOwn backpack in backpacks)
             {
@@ -89,7 +89,7 @@ namespace Start
             handler.ammoTotalAmount = Make.Text("AmmoTotal", weaponPanel.transform, "", new Vector2(30, -35), new Vector2(180, 30));
 
             GameObject quick = Make.Ui("QuickInventory", hud.transform, new Vector2(0, -470), new Vector2(420, 100));
-            quick.AddComponent<QuickInventoryDisplay>().TargetInventoryName = TrotterInventory;
+            quick.AddComponent<QuickInventoryDisplay>().TargetInventoryName = TrotterInventoryName;
             Slots(quick.transform, "QuickSlot", 5, 0f);
             Picture("ChosenEquipmentMarker", quick.transform, new Vector2(-2 * SlotStep, 0), new Vector2(80, 80)).gameObject.AddComponent<ChosenEquipmentMarker>();
         }
@@ -113,7 +113,7 @@ namespace Start
 
             GameObject trotter = Make.Image("Trotter", root.transform, new Vector2(-560, -380), new Vector2(420, 100)).gameObject;
             TrotterInventoryDisplay trotterDisplay = trotter.AddComponent<TrotterInventoryDisplay>();
-            trotterDisplay.TargetInventoryName = TrotterInventory;
+            trotterDisplay.TargetInventoryName = TrotterInventoryName;
             trotterDisplay.NumberOfColumns = 5;
             trotterDisplay.SlotSize = SlotSize;
             trotterDisplay.SlotMargin = new Vector2(SlotStep - SlotSize.x, SlotStep - SlotSize.y);
@@ -134,7 +134,7 @@ namespace Start
 
             GameObject container = Make.Image("Container", root.transform, new Vector2(560, 120), PanelSize).gameObject;
             InventoryDisplay containerDisplay = container.AddComponent<InventoryDisplay>();
-            containerDisplay.TargetInventoryName = HotSpotInventory;
+            containerDisplay.TargetInventoryName = ContainerInventoryName;
             Make.Text("ContainerName", container.transform, "", new Vector2(0, 210), new Vector2(400, 40)).gameObject.AddComponent<HotSpotInventoryNameObject>();
             Slots(container.transform, "ContainerSlot", 25, 160f);
 
