@@ -207,7 +207,10 @@ namespace Start
             control.carCamGameObject.SetActive(false);
         }
 
-        /// <summary>The version in a corner, a quit button on the pause menu, hover colours on the menu buttons.</summary>
+        /// <summary>
+        /// The version in a corner, a quit button on the pause menu, the quick slots' key numbers, hover colours on the
+        /// buttons with a label.
+        /// </summary>
         private void BuildUiBits()
         {
             Text version = Make.Ui("VersionText", canvas, new Vector2(880, -510), new Vector2(120, 40)).AddComponent<Text>();
@@ -218,6 +221,12 @@ namespace Start
             QuitGameButton quitGame = quit.AddComponent<QuitGameButton>();
             quit.AddComponent<Button>().onClick.AddListener(quitGame.buttonPressed);
             Make.Text("Label", quit.transform, "QUIT GAME", default, new Vector2(280, 50));
+            foreach (InventorySlotOwn slot in canvas.GetComponentsInChildren<QuickInventoryDisplay>(true).SelectMany(d => d.GetComponentsInChildren<InventorySlotOwn>(true)))
+            {
+                Text number = Make.Ui("FavoriteNumber", slot.transform, new Vector2(-28, 28), new Vector2(24, 24)).AddComponent<Text>();
+                number.raycastTarget = false;
+                number.gameObject.AddComponent<FavoriteNumber>();
+            }
             foreach (Button button in canvas.GetComponentsInChildren<Button>(true))
             {
                 if (button.GetComponentInChildren<TextMeshProUGUI>(true) != null) button.gameObject.AddComponent<ButtonTextColorChange>();

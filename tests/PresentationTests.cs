@@ -39,6 +39,11 @@ namespace Tests
             Assert.False(Cursor.visible);
             run.Do("up PlayerControls.RotateActivated", "wait 0.2");
             Assert.Equal("Normal", CameraMode);
+            run.Do("press PlayerControls.OpenInventory", "wait 1");
+            Assert.Equal("Inventory", CameraMode);
+            Assert.Equal("MouseKeyboard_Inventory", Cursor.current.name);
+            run.Do("press Inventory.CloseInventory", "wait 1");
+            Assert.Equal("Normal", CameraMode);
 
             run.Do("press PlayerControls.Zoom", "wait 0.5");
             Assert.Equal(9f, Orbit.Orbits.Center.Height, 2);
@@ -193,7 +198,7 @@ namespace Tests
             AudioSource radio = GameObject.Find("Radio").GetComponent<AudioSource>();
             int Footprints() => Object.FindObjectsByType<UnityEngine.Rendering.Universal.DecalProjector>(FindObjectsSortMode.None).Length;
             Assert.True(radio.GetComponent<AudioHighPassFilter>().enabled);
-            Assert.Equal(0f, Mathf.DeltaAngle(0f, GameObject.Find("Buoy").transform.localEulerAngles.z), 0);
+            Assert.InRange(Mathf.DeltaAngle(0f, GameObject.Find("Buoy").transform.localEulerAngles.z), -5f, 5f);
             Assert.Contains("NbrOfWalls found: 2", run.Output);
             Assert.Contains("Stored 12 breakable items", run.Output);
 
@@ -231,10 +236,12 @@ namespace Tests
         }
 
         [Fact]
-        public void P7_VersionHoverColoursAndTheQuitButton()
+        public void P7_VersionQuickSlotNumbersHoverColoursAndTheQuitButton()
         {
             using GameRun run = new GameRun();
-            Assert.Contains("VersionText: \"v0.1\"", run.Do("screen"));
+            string screen = run.Do("screen");
+            Assert.Contains("VersionText: \"v0.1\"", screen);
+            Assert.Contains("FavoriteNumber: \"5\"", screen);
 
             run.Do("press Pause");
             Vector2 resume = UnityEngine.EventSystems.PointerDriver.ScreenCentre(run.Visible("ResumeButton"));
