@@ -158,7 +158,7 @@ namespace Start
         /// <summary>A bottle that breaks when a bullet goes through it: its shards fly and knock bricks out of the wall behind.</summary>
         private void BuildBottleAndWall()
         {
-            GameObject wall = Make.Object("BreakableWall", null, new Vector3(16f, 0f, -6f));
+            GameObject wall = Make.Object("BreakableWall", null, new Vector3(16f, 0f, -10f));
             GameObject bricks = Make.Object("Breakables", wall.transform);
             for (int i = 0; i < 12; i++)
             {
