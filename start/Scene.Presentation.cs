@@ -96,12 +96,13 @@ namespace Start
             pool.PoolSize = 3;
             pool.PoolCanExpand = false;
 
-            // Shootable walls under the temporary wall handler: a wooden crate and a plank wall.
+            // Shootable walls under the temporary wall handler, south-west of the start: a wooden crate and a plank wall.
             GameObject walls = Make.Object("TempWalls");
             walls.AddComponent<TempWallHandler>();
-            foreach ((string name, Vector3 at) in new[] { ("WoodenCrate", new Vector3(8f, 0.5f, 0f)), ("PlankWall", new Vector3(8f, 1f, 6f)) })
+            foreach ((string name, Vector3 at) in new[] { ("WoodenCrate", new Vector3(-6f, 0.75f, -6f)), ("PlankWall", new Vector3(-8f, 1f, -10f)) })
             {
-                GameObject wall = Box(name, at, Vector3.one, false, walls.transform);
+                GameObject wall = Box(name, at, new Vector3(1.5f, 1.5f, 1.5f), false, walls.transform);
+                wall.layer = LayerMask.NameToLayer("Obstacles");
                 wall.AddComponent<ReactOnProjectile>().Set("healthPoints", 3);
                 ReactActionSpawnMMFPlayer hit = wall.AddComponent<ReactActionSpawnMMFPlayer>();
                 hit.objectToSpawn = Assets.WoodHit;
@@ -168,7 +169,7 @@ namespace Start
 
             GameObject bottle = Make.Object("Bottle", null, new Vector3(16f, 1f, -8f));
             SphereCollider glass = bottle.AddComponent<SphereCollider>();
-            glass.radius = 0.3f;
+            glass.radius = 0.4f;
             glass.isTrigger = true;
             GameObject shards = Make.Object("BottleShards", bottle.transform);
             shards.AddComponent<RandomForceOnAwake>().Set("forceMagnitude", 2f).Set("torqueMagnitude", 1f);
