@@ -1,0 +1,68 @@
+// The combat prefabs: the bullet the weapons fire (each weapon gets its aim and a bullet pool) and the effects the
+// world's reactions spawn.
+using MoreMountains.Feedbacks;
+using MoreMountains.Tools;
+using MoreMountains.TopDownEngine;
+using UnityEngine;
+
+namespace Start
+{
+    internal static partial class Assets
+    {
+        /// <summary>Effects the scene's reactions spawn: a bullet hole and an explosion.</summary>
+        public static GameObject BulletHole { get; private set; }
+        public static GameObject ExplosionEffect { get; private set; }
+
+        private static GameObject bullet;
+
+        private static void RegisterCombat()
+        {
+            BulletHole = new GameObject("BulletHole");
+            ExplosionEffect = new GameObject("ExplosionEffect");
+            ExplosionEffect.AddComponent<ParticleSystem>();
+            bullet = Bullet();
+        }
+
+        /// <summary>Gives a projectile weapon its aim and a pool of bullets, fired from 0.5 in front of it.</summary>
+        public static void Arm(ProjectileWeaponOwn weapon)
+        {
+            weapon.ProjectileSpawnOffset = new Vector3(0f, 0f, 0.5f);
+            weapon.gameObject.AddComponent<WeaponAim3DOwn>();
+            MMSimpleObjectPooler pool = weapon.gameObject.AddComponent<MMSimpleObjectPooler>();
+            pool.GameObjectToPool = bullet;
+            pool.PoolSize = 10;
+        }
+
+        /// <summary>
+        /// A bullet: flies 2 s at 40 units a second; it damages an enemy it touches and dies doing so, and stops on
+        /// obstacles (which react to it), where its hit feedback plays.
+        /// </summary>
+        private static GameObject Bullet()
+        {
+            GameObject go = new GameObject("Bullet");
+            go.layer = LayerMask.NameToLayer("Projectile");
+            SphereCollider body = go.AddComponent<SphereCollider>();
+            body.radius = 0.2f;
+            body.isTrigger = true;
+            ProjectileOwn projectile = go.AddComponent<ProjectileOwn>();
+            projectile.Speed = 40f;
+            projectile.LifeTime = 2f;
+            Health health = go.AddComponent<Health>();
+            health.InitialHealth = health.MaximumHealth = 1f;
+            health.DestroyOnDeath = false;
+            DamageOnTouch damage = go.AddComponent<DamageOnTouch>();
+            damage.TargetLayerMask = LayerMask.GetMask("Enemies");
+            damage.DamageCaused = 10f;
+            damage.InvincibilityDuration = 0f;
+            damage.DamageTakenEveryTime = 1f;
+            GameObject hit = new GameObject("HitPoint");
+            hit.transform.SetParent(go.transform, false);
+            PreventPassingThrough3DOwn prevent = go.AddComponent<PreventPassingThrough3DOwn>();
+            prevent.ObstaclesLayerMask = LayerMask.GetMask("Obstacles");
+            prevent.transformToRotateAtHit = hit.transform;
+            prevent.hitAnythingFeedback = hit.AddComponent<MMF_Player>();
+            prevent.bulletTrailParticleSystem = go.AddComponent<ParticleSystem>();
+            return go;
+        }
+    }
+}
