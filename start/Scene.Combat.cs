@@ -105,8 +105,7 @@ namespace Start
             GameObject go = Make.Object(name, null, position);
             go.layer = LayerMask.NameToLayer("Enemies");
             CharacterController body = go.AddComponent<CharacterController>();
-            body.center = new Vector3(0f, 0.5f, 0f);
-            body.height = 1f;
+            body.center = new Vector3(0f, 1f, 0f);
             go.AddComponent<TopDownController3D>();
             go.AddComponent<Character>().CharacterType = Character.CharacterTypes.AI;
             go.AddComponent<CharacterMovement>().WalkSpeed = 3f;

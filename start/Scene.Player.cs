@@ -70,6 +70,10 @@ namespace Start
             mainCamera.transform.rotation = Quaternion.Euler(50f, 0f, 0f);
 
             GameObject rig = Make.Object("CameraManager");
+            // The aim object wakes before the manager, which hides it as it wakes.
+            GameObject aim = Make.Object("ActionModeAim", rig.transform);
+            aim.AddComponent<ActionModeAimObject>();
+            Make.Image("AimImage", aim.transform, default, new Vector2(40, 40)).raycastTarget = false;
             CameraManager manager = rig.AddComponent<CameraManager>();
             manager.initialCamera = CameraId.Normal;
             manager.uiCameraCanvas = (RectTransform)canvas;
@@ -80,10 +84,6 @@ namespace Start
             manager.autoAimMarker = (RectTransform)marker.transform;
             CameraRig("NormalCamera", CameraId.Normal, rig.transform);
             CameraRig("RightButtonCamera", CameraId.RightButton, rig.transform);
-
-            GameObject aim = Make.Object("ActionModeAim", rig.transform);
-            aim.AddComponent<ActionModeAimObject>();
-            Make.Image("AimImage", aim.transform, default, new Vector2(40, 40)).raycastTarget = false;
 
             Make.Object("Normal", rig.transform).AddComponent<CameraStateNormal>();
             Make.Object("Action", rig.transform).AddComponent<CameraStateAction>();
