@@ -14,6 +14,7 @@ namespace Start
         public static GameObject ExplosionEffect { get; private set; }
 
         private static GameObject bullet;
+        private static GameObject reticle;
 
         private static void RegisterCombat()
         {
@@ -21,13 +22,21 @@ namespace Start
             ExplosionEffect = new GameObject("ExplosionEffect");
             ExplosionEffect.AddComponent<ParticleSystem>();
             bullet = Bullet();
+            reticle = Make.Image("Reticle", null, default, new Vector2(40, 40), Make.Sprite("Reticle")).gameObject;
+            reticle.AddComponent<Canvas>().renderMode = RenderMode.ScreenSpaceOverlay;
+            reticle.AddComponent<MMUIFollowMouse>();
         }
 
-        /// <summary>Gives a projectile weapon its aim and a pool of bullets, fired from 0.5 in front of it.</summary>
+        /// <summary>
+        /// Gives a projectile weapon its aim, with a reticle on its own overlay canvas that follows the mouse, and a
+        /// pool of bullets, fired from 0.5 in front of it.
+        /// </summary>
         public static void Arm(ProjectileWeaponOwn weapon)
         {
             weapon.ProjectileSpawnOffset = new Vector3(0f, 0f, 0.5f);
-            weapon.gameObject.AddComponent<WeaponAim3DOwn>();
+            WeaponAim3DOwn aim = weapon.gameObject.AddComponent<WeaponAim3DOwn>();
+            aim.ReticleType = WeaponAim.ReticleTypes.UI;
+            aim.Reticle = reticle;
             MMSimpleObjectPooler pool = weapon.gameObject.AddComponent<MMSimpleObjectPooler>();
             pool.GameObjectToPool = bullet;
             pool.PoolSize = 10;
