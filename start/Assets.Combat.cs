@@ -1,5 +1,5 @@
-// The combat prefabs: the bullet the weapons fire (each weapon gets its aim and a bullet pool) and the effects the
-// world's reactions spawn.
+// The combat prefabs: the bullet every weapon item's weapon fires (each weapon gets its aim, a reticle and a bullet
+// pool) and the effects the world's reactions spawn.
 using MoreMountains.Feedbacks;
 using MoreMountains.Tools;
 using MoreMountains.TopDownEngine;
@@ -25,13 +25,17 @@ namespace Start
             reticle = Make.Image("Reticle", null, default, new Vector2(40, 40), Make.Sprite("Reticle")).gameObject;
             reticle.AddComponent<Canvas>().renderMode = RenderMode.ScreenSpaceOverlay;
             reticle.AddComponent<MMUIFollowMouse>();
+            foreach (ProjectileWeaponOwn weapon in Weapons.Values)
+            {
+                Arm(weapon);
+            }
         }
 
         /// <summary>
         /// Gives a projectile weapon its aim, with a reticle on its own overlay canvas that follows the mouse, and a
         /// pool of bullets, fired from 0.5 in front of it.
         /// </summary>
-        public static void Arm(ProjectileWeaponOwn weapon)
+        private static void Arm(ProjectileWeaponOwn weapon)
         {
             weapon.ProjectileSpawnOffset = new Vector3(0f, 0f, 0.5f);
             WeaponAim3DOwn aim = weapon.gameObject.AddComponent<WeaponAim3DOwn>();
