@@ -1,6 +1,9 @@
+using System.Globalization;
+using System.Linq;
+using MoreMountains.Feedbacks;
 using MoreMountains.Tools;
 using MoreMountains.TopDownEngine;
-using Unity.Behavior;
+using TMPro;
 using UnityEngine;
 using Xunit;
 
@@ -10,6 +13,99 @@ namespace Tests
     public class CombatTests
     {
         private static T Find<T>(string name) where T : Component => GameObject.Find(name).GetComponent<T>();
+
+        private static string Text(GameRun run, string name) => run.Visible(name).GetComponent<TMP_Text>().text;
+
+        private static int Count(string name) => EngineLoop.AllGameObjects.Count(g => g.name == name && g.activeInHierarchy);
+
+        /// <summary>A run in play with the hand gun equipped (quick slot 1) and loaded.</summary>
+        private static GameRun Armed()
+        {
+            GameRun run = new GameRun();
+            run.Do("press PlayerControls.QuickInventory_Pos1", "wait 1.5");
+            return run;
+        }
+
+        /// <summary>Points the mouse at an object of the world (a unit above its foot).</summary>
+        private static string MouseAt(string name)
+        {
+            Vector3 p = Camera.main.WorldToScreenPoint(GameObject.Find(name).transform.position + Vector3.up);
+            return string.Format(CultureInfo.InvariantCulture, "mouse {0} {1}", p.x, p.y);
+        }
+
+        [Fact]
+        public void C1_ShotsSpendTheInventorysAmmoAndReloadRefillsTheMagazine()
+        {
+            using GameRun run = Armed();
+            Assert.Equal("12/12", Text(run, "AmmoLeftInMag"));
+            Assert.Equal("TOTAL 24", Text(run, "AmmoTotal"));
+
+            run.Do("press Shoot", "wait 0.3", "press Shoot", "wait 0.3");
+            Assert.Equal("10/12", Text(run, "AmmoLeftInMag"));
+            Assert.Equal("TOTAL 22", Text(run, "AmmoTotal"));
+            Assert.Contains("1:Ammo9MMx22", run.Do("state"));
+
+            run.Do("press PlayerControls.Reload", "wait 1.5");
+            Assert.Contains("Reload", run.Output);
+            Assert.Equal("12/12", Text(run, "AmmoLeftInMag"));
+            Assert.Equal("TOTAL 22", Text(run, "AmmoTotal"));
+            run.AssertNoExceptions();
+        }
+
+        [Fact]
+        public void C2_AutoAimPicksTheEnemyInFrontAndTheMouseAimsOnTheGround()
+        {
+            using GameRun run = Armed();
+            run.Do("move 0.3 1 2", "down AutoAim", "wait 0.1");
+            Assert.NotNull(run.Visible("AutoAimMarker"));
+            run.Do("press Shoot", "wait 0.3", "press Shoot", "wait 0.3", "press Shoot", "wait 0.3", "up AutoAim");
+            Assert.Null(GameObject.Find("Droid"));
+
+            using GameRun mouse = Armed();
+            mouse.Do("press PlayerControls.ToggleActionMode", "wait 0.5");
+            mouse.Do(MouseAt("Barrel"), "press Shoot", "wait 0.3");
+            Assert.True(GameObject.Find("HandGunWeapon").transform.forward.x < -0.3f, "the gun turned left to the barrel");
+            mouse.Do("press Shoot", "wait 0.3");
+            Assert.Null(GameObject.Find("Barrel"));
+            mouse.AssertNoExceptions();
+        }
+
+        [Fact]
+        public void C3_ShotCrateRunsItsHitReactionsThenIsReplacedByItsBrokenPieces()
+        {
+            using GameRun run = Armed();
+            run.Do("press Shoot", "wait 0.3", "press Shoot", "wait 0.3");
+            Assert.Equal(2, Count("BulletHole(Clone)"));
+            Assert.True(Find<AudioSource>("Crate").isPlaying);
+            Assert.True(GameObject.Find("Crate").transform.Find("Model").gameObject.activeSelf);
+
+            run.Do("press Shoot", "wait 0.3");
+            Assert.Equal(3, Count("BulletHole(Clone)"));
+            Assert.Null(GameObject.Find("Crate"));
+            Assert.Null(GameObject.Find("CrateBroken").transform.parent);
+            run.AssertNoExceptions();
+        }
+
+        [Fact]
+        public void C4_ShotBarrelExplodesDamagesWithinItsRadiusAndSetsOffTheNextBarrel()
+        {
+            using GameRun run = Armed();
+            bool fuseLit = false;
+            GameObject.Find("Barrel2").transform.Find("FuseFeedback").GetComponent<MMF_Player>().Events.OnComplete.AddListener(() => fuseLit = true);
+            run.Do("move -1 0 0.43", "move 0 1 0.6", "press Shoot", "wait 0.3", "press Shoot", "wait 0.3");
+            Assert.Null(GameObject.Find("Barrel"));
+            Assert.Null(GameObject.Find("Crate"));
+            Assert.True(GameObject.Find("CrateBroken").transform.position.x > 0.1f, "the explosion pushed the pieces");
+            Assert.Equal("80/100", Text(run, "HealthText"));
+            Assert.True(fuseLit);
+            Assert.NotNull(GameObject.Find("Barrel2"));
+
+            run.Do("wait 1");
+            Assert.Null(GameObject.Find("Barrel2"));
+            Assert.Equal("60/100", Text(run, "HealthText"));
+            Assert.Equal(2, Count("ExplosionEffect(Clone)"));
+            run.AssertNoExceptions();
+        }
 
         [Fact]
         public void C5_BallDroidDetectsChasesAndJumpsAtThePlayerThenExplodes()

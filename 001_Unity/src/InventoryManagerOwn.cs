@@ -1072,8 +1072,8 @@ public class InventoryManagerOwn : InventoryInputManager
 
     public int getSavedAmmoOnEquipedWeapon()
     {
-        return -1;
-
+        InventoryWeaponOwn iwo = getCurrentlyEquippedItem();
+        return iwo != null ? iwo.NbrOfAmmoInGun : -1;
     }
 
     /// <summary>
