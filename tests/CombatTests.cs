@@ -1,6 +1,7 @@
 using System.Globalization;
 using System.Linq;
 using MoreMountains.Feedbacks;
+using MoreMountains.InventoryEngine;
 using MoreMountains.Tools;
 using MoreMountains.TopDownEngine;
 using TMPro;
@@ -140,6 +141,68 @@ namespace Tests
             Assert.Contains("main state: PlayerDead", run.Do("state"));
             Assert.NotNull(run.Visible("GameOverScreenPanel"));
             Assert.Contains("HealthText: \"0/100\"", run.Do("screen"));
+            run.AssertNoExceptions();
+        }
+
+        [Fact]
+        public void AutoAim_TakesTheNearestLivingEnemyInFrontOnly()
+        {
+            using GameRun run = new GameRun();
+            run.Do("move 0.0625 1 2.8");
+            AutoAimColliderCollector collector = Object.FindFirstObjectByType<AutoAimColliderCollector>();
+            Assert.Equal("Droid", collector.getEnemyToAutoAimAt(Vector3.forward).name);
+            Assert.Null(collector.getEnemyToAutoAimAt(Vector3.back));
+
+            Find<Health>("Droid").Kill();
+            Assert.Equal("BallDroid", collector.getEnemyToAutoAimAt(Vector3.forward).name);
+            run.AssertNoExceptions();
+        }
+
+        [Fact]
+        public void DelayedDestruction_OnlyAnExplosionThatWouldKillLightsTheFuseAndOnlyOnce()
+        {
+            using GameRun run = new GameRun();
+            ReactOnProjectile barrel = Find<ReactOnProjectile>("Barrel");
+            int lit = 0;
+            barrel.transform.Find("FuseFeedback").GetComponent<MMF_Player>().Events.OnComplete.AddListener(() => lit++);
+            DamageData Explosion(int damage) => new DamageData { explosionDamageData = new ExplosionDamageData { damage = damage } };
+
+            barrel.handleDamage(Explosion(1));
+            run.Do("wait 0.1");
+            Assert.Equal(0, lit);
+            Assert.False(barrel.isDestroyed());
+
+            barrel.handleDamage(Explosion(5));
+            barrel.handleDamage(Explosion(5));
+            run.Do("wait 0.1");
+            Assert.Equal(1, lit);
+            Assert.NotNull(GameObject.Find("Barrel"));
+
+            run.Do("wait 1");
+            Assert.Null(GameObject.Find("Barrel"));
+            Assert.NotNull(GameObject.Find("BarrelExplosion"));
+            run.AssertNoExceptions();
+        }
+
+        [Fact]
+        public void Ammo_TheMagazineHoldsNoMoreThanTheInventoryAndAnEmptyGunDoesNotFire()
+        {
+            using GameRun run = new GameRun();
+            Inventory.FindInventory("TrotterInventory", GameCommon.PLAYER_ID).Content[1].Quantity = 5;
+            run.Do("press PlayerControls.QuickInventory_Pos1", "wait 1.5", "press Shoot", "wait 0.3", "press Shoot", "wait 0.3");
+            Assert.Equal("3/12", Text(run, "AmmoLeftInMag"));
+
+            run.Do("press PlayerControls.Reload", "wait 1.5");
+            Assert.Equal("3/12", Text(run, "AmmoLeftInMag"));
+            Assert.Equal("TOTAL 3", Text(run, "AmmoTotal"));
+
+            run.Do("press Shoot", "wait 0.3", "press Shoot", "wait 0.3", "press Shoot", "wait 0.3");
+            Assert.Null(Inventory.FindInventory("TrotterInventory", GameCommon.PLAYER_ID).Content[1]);
+            bool reloadNeeded = false;
+            GameObject.Find("HandGunWeapon").GetComponent<Weapon>().WeaponReloadNeededMMFeedback.Events.OnComplete.AddListener(() => reloadNeeded = true);
+            run.Do("press Shoot", "wait 0.3");
+            Assert.True(reloadNeeded);
+            Assert.Equal("0/12", Text(run, "AmmoLeftInMag"));
             run.AssertNoExceptions();
         }
     }
