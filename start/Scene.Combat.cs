@@ -22,6 +22,11 @@ namespace Start
             BuildBarrel("Barrel2", new Vector3(-4.5f, 0f, 6.5f));
             BuildBallDroid(new Vector3(-8f, 0f, 22f));
             BuildDroid(new Vector3(8f, 0f, 22f));
+
+            // A placeable machine lying right of the start, to pick up, equip and place.
+            GameObject machine = Object.Instantiate(Resources.Load<GameObject>("ItemObjects/" + ItemId.Machine1), new Vector3(3f, 0.15f, 0f), Quaternion.identity);
+            machine.name = "MachineOnFloor";
+            machine.GetComponent<HotSpot>().HotSpotId = "MachineOnFloor";
         }
 
         /// <summary>A reaction of the given kind on the object with the ReactOnProjectile.</summary>

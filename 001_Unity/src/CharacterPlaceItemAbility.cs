@@ -29,7 +29,7 @@ public class CharacterPlaceItemAbility : CharacterAbility {
         if (shootWasPressed() && objectToBePlaced != null) {
             // Spawns from the event's prefab rather than cloning the ghost, so the placed object
             // never inherits the ToBePlaced mode or the parent link.
-            var item = Instantiate(currentEvent.ItemObject);
+            var item = MoreMountains.Tools.MMSingleton<ItemManager>.Instance.getNewItemObject(currentEvent.ItemObject.itemId, 1);
             item.switchItemMode(ItemMode.Normal);
             item.transform.position = objectToBePlaced.transform.position;
             item.transform.rotation = objectToBePlaced.transform.rotation;
@@ -56,7 +56,7 @@ public class CharacterPlaceItemAbility : CharacterAbility {
         destroyGhostObject();
         currentEvent = e; 
         if(e.ItemObject!=null) {
-            objectToBePlaced = Instantiate(e.ItemObject);
+            objectToBePlaced = MoreMountains.Tools.MMSingleton<ItemManager>.Instance.getNewItemObject(e.ItemObject.itemId, 1);
             objectToBePlaced.switchItemMode(ItemMode.ToBePlaced);
             // The ghost is parented so it moves with the player and sits at the parent's origin.
             objectToBePlaced.transform.SetParent(placeableObjectParent);

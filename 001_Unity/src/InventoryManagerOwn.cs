@@ -394,8 +394,22 @@ public class InventoryManagerOwn : InventoryInputManager
         return null;
     }
 
+    /// <summary>
+    /// One of the equipped item is placed in the world: it leaves its slot, and the last one is
+    /// unequipped first, while the slot still holds it.
+    /// </summary>
     private void OnPlaceInventoryItemEvent(PlaceCurrentlySelectedItemEvent e)
     {
+        InventorySlot placedFromSlot = equippedSlot.CurrentlyEquippedSlot;
+        if (placedFromSlot == null || placedFromSlot.CurrentItem == null)
+        {
+            return;
+        }
+        if (placedFromSlot.CurrentItem.Quantity <= 1)
+        {
+            equipSlot(null);
+        }
+        placedFromSlot.ParentInventoryDisplay.TargetInventory.RemoveItem(placedFromSlot.Index, 1);
     }
 
     private void OnReequipCurrentlyEquippedItemEvent(DroppedMovingObjectEvent e)
