@@ -23,8 +23,8 @@ namespace Start
             BuildBallDroid(new Vector3(-8f, 0f, 22f));
             BuildDroid(new Vector3(8f, 0f, 22f));
 
-            // A placeable machine lying right of the start, to pick up, equip and place.
-            GameObject machine = Object.Instantiate(Resources.Load<GameObject>("ItemObjects/" + ItemId.Machine1), new Vector3(3f, 0.15f, 0f), Quaternion.identity);
+            // A placeable machine lying ahead of the start, to pick up, equip and place.
+            GameObject machine = Object.Instantiate(Resources.Load<GameObject>("ItemObjects/" + ItemId.Machine1), new Vector3(0f, 0.15f, 3.5f), Quaternion.identity);
             machine.name = "MachineOnFloor";
             machine.GetComponent<HotSpot>().HotSpotId = "MachineOnFloor";
         }

@@ -148,17 +148,17 @@ namespace Tests
         public void H11_PlaceableMachineShowsAGhostThatFollowsAndShootPlacesACopyTakenFromTheInventory()
         {
             using GameRun run = new GameRun();
-            run.Do("move 1 0 0.4", "press Interact", "wait 1", "press PlayerControls.QuickInventory_Pos5", "move 0 1 0.3");
+            run.Do("move 0 1 0.4", "press Interact", "wait 1", "press PlayerControls.QuickInventory_Pos5", "move 1 0 0.3");
             ItemObject ghost = GameObject.Find("PlaceableObjectParent").GetComponentInChildren<ItemObject>();
             Assert.Equal(ItemId.Machine1, ghost.itemId);
             Assert.Equal(ItemMode.ToBePlaced, ghost.HotSpot.getHotSpotState().CurrentItemMode);
             Vector3 at = ghost.transform.position;
-            Assert.True(at.z > 3f, "the ghost went along 2 in front of the player");
+            Assert.True(at.x > 3f, "the ghost went along, 2 in front of the player");
 
             run.Do("press Shoot", "wait 0.5");
             ItemObject placed = Object.FindObjectsByType<ItemObject>(FindObjectsSortMode.None).Single(i => i.itemId == ItemId.Machine1);
             Assert.Null(placed.transform.parent);
-            Assert.Equal(at.z, placed.transform.position.z, 1);
+            Assert.Equal(at.x, placed.transform.position.x, 1);
             Assert.Equal(ItemMode.Normal, placed.HotSpot.getHotSpotState().CurrentItemMode);
             Assert.DoesNotContain("Machine1", run.Do("state"));
             Assert.Null(GameCommon.Instance.InventoryManager.getCurrentlyEquippedItem());
