@@ -13,6 +13,9 @@ namespace Start
         public static GameObject BulletHole { get; private set; }
         public static GameObject ExplosionEffect { get; private set; }
 
+        /// <summary>What the player holds while carrying an object: a weapon that fires nothing.</summary>
+        public static Weapon CarryHands { get; private set; }
+
         private static GameObject bullet;
         private static GameObject reticle;
 
@@ -21,6 +24,8 @@ namespace Start
             BulletHole = new GameObject("BulletHole");
             ExplosionEffect = new GameObject("ExplosionEffect");
             ExplosionEffect.AddComponent<ParticleSystem>();
+            CarryHands = new GameObject("CarryHands").AddComponent<Weapon>();
+            CarryHands.WeaponName = "CarryHands";
             bullet = Bullet();
             reticle = Make.Image("Reticle", null, default, new Vector2(40, 40), Make.Sprite("Reticle")).gameObject;
             reticle.AddComponent<Canvas>().renderMode = RenderMode.ScreenSpaceOverlay;

@@ -308,6 +308,10 @@ namespace Start
                 Health health = player.GetComponent<Health>();
                 output.WriteLine("player: " + player.transform.position + (health != null ? " health " + health.CurrentHealth + "/" + health.MaximumHealth : "") + " " + player.ConditionState.CurrentState);
             }
+            foreach (Health enemy in UnityEngine.Object.FindObjectsByType<Health>(FindObjectsSortMode.None).Where(h => h.gameObject.layer == LayerMask.NameToLayer("Enemies")))
+            {
+                output.WriteLine("enemy " + enemy.name + ": " + enemy.transform.position + " health " + enemy.CurrentHealth + "/" + enemy.MaximumHealth);
+            }
             output.WriteLine("time scale: " + Time.timeScale.ToString(CultureInfo.InvariantCulture));
             GameCommon common = GameCommon.Instance;
             if (common != null)

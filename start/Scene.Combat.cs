@@ -1,6 +1,7 @@
-// The scene's combat parts: objects that react to bullets and explosions (a crate, two explosive barrels) and two
-// enemies: a ball droid run by a behaviour graph (detect, chase, jump, explode on touch) and a droid run by its AI
-// brain (detect, chase, prepare, jump attack).
+// The scene's combat parts: objects that react to bullets and explosions (a crate, two explosive barrels), two
+// enemies (a ball droid run by a behaviour graph: detect, chase, jump, explode on touch; a droid run by its AI brain:
+// detect, chase, prepare, jump attack), a placeable machine, and what carrying an object needs (its main state, the
+// weapon held meanwhile).
 using System.Collections.Generic;
 using MoreMountains.Feedbacks;
 using MoreMountains.Tools;
@@ -17,6 +18,8 @@ namespace Start
 
         partial void BuildCombat()
         {
+            Make.Object("StartsToMoveObject", GameObject.Find("MainStateHandler").transform).AddComponent<StartsToMoveObjectState>();
+            player.GetComponent<CharacterMoveObjectInWorldAbility>().equippedWhileMoving = Assets.CarryHands;
             BuildCrate(new Vector3(0f, 0f, 6f));
             BuildBarrel("Barrel", new Vector3(-2.5f, 0f, 6f));
             BuildBarrel("Barrel2", new Vector3(-4.5f, 0f, 6.5f));
