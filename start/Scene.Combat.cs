@@ -4,6 +4,7 @@
 // weapon held meanwhile).
 using System.Collections.Generic;
 using MoreMountains.Feedbacks;
+using MoreMountains.InventoryEngine;
 using MoreMountains.Tools;
 using MoreMountains.TopDownEngine;
 using Unity.Behavior;
@@ -54,7 +55,7 @@ namespace Start
 
         /// <summary>
         /// A crate pushed by what hits it: each hit leaves a bullet hole, plays its hit feedback and sound; the third
-        /// hit (or an explosion) replaces it with its broken pieces (a loose body).
+        /// hit (or an explosion) replaces it with its broken pieces (a loose body) and drops 6 rounds of 9 mm.
         /// </summary>
         private void BuildCrate(Vector3 position)
         {
@@ -72,6 +73,9 @@ namespace Start
                 .Set("originalObject", crate.transform.Find("Model").gameObject)
                 .Set("replacedObject", broken);
             React<ReactActionDisableObject>(crate, ReactOnProjectileType.DESTROYED);
+            InventoryItem loot = Resources.Load<InventoryItem>("OwnInventoryItems/" + ItemId.Ammo9MM).Copy();
+            loot.Quantity = 6;
+            React<ReactActionSpawnItems>(crate, ReactOnProjectileType.DESTROYED).lootItems = new List<InventoryItem> { loot };
         }
 
         /// <summary>

@@ -72,7 +72,7 @@ namespace Tests
         }
 
         [Fact]
-        public void C3_ShotCrateRunsItsHitReactionsThenIsReplacedByItsBrokenPieces()
+        public void C3_ShotCrateRunsItsHitReactionsThenIsReplacedByItsBrokenPiecesAndDropsLoot()
         {
             using GameRun run = Armed();
             run.Do("press Shoot", "wait 0.3", "press Shoot", "wait 0.3");
@@ -84,6 +84,8 @@ namespace Tests
             Assert.Equal(3, Count("BulletHole(Clone)"));
             Assert.Null(GameObject.Find("Crate"));
             Assert.Null(GameObject.Find("CrateBroken").transform.parent);
+            ItemObject loot = Object.FindObjectsByType<ItemObject>(FindObjectsSortMode.None).Single(i => i.itemId == ItemId.Ammo9MM);
+            Assert.Equal(6, loot.HotSpot.getHotSpotState().ItemPile.amount);
             run.AssertNoExceptions();
         }
 
