@@ -11,6 +11,7 @@ namespace Start
         {
             using (EngineLoop.Assets())
             {
+                RegisterHotSpotAssets();
             }
         }
     }

@@ -1,0 +1,354 @@
+// The level's hotspots: one of each kind the hotspot jobs use, in a row in front of the player, with the main
+// states and the UI their menus open (the multiple-action menu, the select-item carousel, the loot window).
+using System.Collections.Generic;
+using MoreMountains.Feedbacks;
+using MoreMountains.Tools;
+using MoreMountains.TopDownEngine;
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
+using ZenbeNia.ComponentObject;
+
+namespace Start
+{
+    internal partial class SceneBuilder
+    {
+        /// <summary>
+        /// The hotspots stand beside the path along the z axis (x = 1.5), one a slot, 6 units apart from z = 3:
+        /// walking forward (move 0 1) for 0.25 s brings the player to slot 0, each further second to the next slot.
+        /// </summary>
+        public const float FirstHotSpotZ = 3f, HotSpotSpacing = 6f;
+
+        /// <summary>The slots, in order along the row.</summary>
+        public enum HotSpotSlot { SupplyCrate, Apple, Generator, Cupboard, Chest, Backpack, Key, Door, SlideDoor, LockedSlideDoor, AlienChest, Gramophone, Turret }
+
+        partial void BuildHotSpots()
+        {
+            Transform main = GameObject.Find("MainStateHandler").transform;
+            Make.Object("MultipleAction", main).AddComponent<MultipleActionMenuState>();
+            Make.Object("SelectItemMenu", main).AddComponent<SelectItemMenuState>();
+            Make.Object("LootMenu", main).AddComponent<LootMenuState>();
+            if (Object.FindFirstObjectByType<ResourceHandler>(FindObjectsInactive.Include) == null)
+            {
+                Make.Object("ResourceHandler").AddComponent<ResourceHandler>();
+            }
+            BuildMultipleActionMenu();
+            BuildSelectItemMenu();
+            BuildLootView();
+            BuildSimpleHotSpots();
+            BuildContainers();
+            BuildDoors();
+            BuildDevices();
+        }
+
+        // ---- UI ---------------------------------------------------------------------------------------------------
+
+        private void BuildMultipleActionMenu()
+        {
+            GameObject menu = Make.Ui("MultipleActionMenu", canvas, default, new Vector2(ScreenWidth, ScreenHeight));
+            GameObject view = Make.Image("MultipleActionMenuView", menu.transform, default, new Vector2(420, 360)).gameObject;
+            view.AddComponent<CanvasGroup>();
+            view.AddComponent<ToggleGroup>();
+            TextMeshProUGUI title = Make.Text("HotSpotName", view.transform, "", new Vector2(0, 150), new Vector2(400, 40));
+            GameObject items = Make.Ui("MenuItems", view.transform, new Vector2(0, -20), new Vector2(400, 300));
+            GridLayoutGroup grid = items.AddComponent<GridLayoutGroup>();
+            grid.cellSize = new Vector2(400, 70);
+            grid.spacing = new Vector2(0, 30);
+            menu.AddComponent<MultipleActionMenuHandler>()
+                .Set("menuItemParent", items.transform)
+                .Set("hotSpotNameText", title)
+                .Set("showMenuPlayer", Make.Feedback("ShowMenuFeedback", menu.transform, 0.2f))
+                .Set("hideMenuPlayer", Make.Feedback("HideMenuFeedback", menu.transform, 0.2f))
+                .Set("navigatePlayer", Make.Feedback("NavigateFeedback", menu.transform));
+        }
+
+        /// <summary>The item carousel: seven slots, the fourth in the middle.</summary>
+        private void BuildSelectItemMenu()
+        {
+            GameObject menu = Make.Ui("SelectItemMenu", canvas, default, new Vector2(ScreenWidth, ScreenHeight));
+            GameObject view = Make.Ui("SelectItemView", menu.transform, default, new Vector2(700, 100));
+            view.AddComponent<CanvasGroup>();
+            GameObject row = Make.Ui("SelectItems", view.transform, default, new Vector2(7 * 90, 80));
+            GridLayoutGroup grid = row.AddComponent<GridLayoutGroup>();
+            grid.cellSize = new Vector2(80, 80);
+            grid.spacing = new Vector2(10, 0);
+            for (int i = 1; i <= 7; i++)
+            {
+                GameObject slot = Make.Ui("SelectItem" + i, row.transform);
+                Image icon = Make.Image("Icon", slot.transform, default, new Vector2(70, 70));
+                icon.raycastTarget = false;
+                slot.AddComponent<SelectItemMenuItem>().Set("itemImage", icon).Set("stateText", Make.Text("State", slot.transform));
+            }
+            menu.AddComponent<SelectItemMenuHandler>().Set("groupOfItems", grid);
+        }
+
+        /// <summary>The loot window: a title and five slots in a row, each an icon, a name and a count.</summary>
+        private void BuildLootView()
+        {
+            GameObject loot = Make.Ui("LootView", canvas, default, new Vector2(ScreenWidth, ScreenHeight));
+            GameObject window = Make.Image("LootWindow", loot.transform, default, new Vector2(620, 200)).gameObject;
+            window.AddComponent<CanvasGroup>();
+            window.AddComponent<ToggleGroup>();
+            Text title = Make.Ui("LootTitle", window.transform, new Vector2(0, 70), new Vector2(600, 40)).AddComponent<Text>();
+            for (int i = 0; i < 5; i++)
+            {
+                Image slot = Make.Image("LootItem" + (i + 1), window.transform, new Vector2(-240 + i * 120, -20), new Vector2(110, 110));
+                Image icon = Make.Image("Icon", slot.transform, new Vector2(0, 10), new Vector2(70, 70));
+                icon.raycastTarget = false;
+                icon.gameObject.AddComponent<ComponentObject>().componentId = ComponentId.Icon;
+                Make.Text("ItemName", slot.transform, "", new Vector2(0, -70), new Vector2(200, 30)).gameObject
+                    .AddComponent<ComponentObject>().componentId = ComponentId.ItemName;
+                Text count = Make.Ui("Count", slot.transform, new Vector2(35, -35), new Vector2(40, 30)).AddComponent<Text>();
+                slot.gameObject.AddComponent<LootViewItem>().Set("nbrOfItems", count);
+            }
+            LootViewHandler handler = loot.AddComponent<LootViewHandler>();
+            handler.lootViewObject = (RectTransform)window.transform;
+            handler.Set("titleText", title)
+                .Set("showMenuPlayer", Make.Feedback("ShowLootFeedback", loot.transform, 0.2f))
+                .Set("hideMenuPlayer", Make.Feedback("HideLootFeedback", loot.transform, 0.2f))
+                .Set("navigatePlayer", Make.Feedback("NavigateLootFeedback", loot.transform))
+                .Set("takeItemPlayer", Make.Feedback("TakeItemFeedback", loot.transform))
+                .Set("cannotTakeItemPlayer", Make.Feedback("CannotTakeItemFeedback", loot.transform));
+        }
+
+        // ---- The hotspots --------------------------------------------------------------------------------------------
+
+        /// <summary>H1/H2: a crate that opens and hands out an apple on a tap; an apple to pick up.</summary>
+        private void BuildSimpleHotSpots()
+        {
+            HotSpot crate = Spot<HotSpot>(HotSpotSlot.SupplyCrate, "SupplyCrate", new Vector3(1f, 1f, 1f), "Supply crate");
+            OpeningStates(crate, HotSpotStateId.Closed);
+            crate.gameObject.AddComponent<MMFeedbacksHotSpotAction>().feedbackPlayer = Make.Feedback("OpenFeedback", crate.transform, 0.3f);
+            ChangeHotSpotStateAction change = crate.gameObject.AddComponent<ChangeHotSpotStateAction>();
+            change.ifState = HotSpotStateId.Closed;
+            change.toState = HotSpotStateId.IsOpening;
+            crate.gameObject.AddComponent<SpawnLootHotSpotAction>().lootItems = new List<MoreMountains.InventoryEngine.InventoryItem>();
+
+            Item(Spot<HotSpot>(HotSpotSlot.Apple, "Apple", new Vector3(0.3f, 0.3f, 0.3f)), ItemId.Apple, ItemMode.Normal);
+            Item(Spot<HotSpot>(HotSpotSlot.Key, "Key", new Vector3(0.3f, 0.1f, 0.3f)), ItemId.KeyIron, ItemMode.Normal);
+        }
+
+        /// <summary>H5/H6/H7: a loot cupboard, a chest with its own inventory, a backpack.</summary>
+        private void BuildContainers()
+        {
+            // Container ids follow the initial contents (ContainerInitialData): "5" holds a key and books.
+            LootHotSpot cupboard = Spot<LootHotSpot>(HotSpotSlot.Cupboard, "5", new Vector3(2f, 2f, 1f), "Cupboard");
+            OpeningStates(cupboard, HotSpotStateId.Closed);
+            cupboard.Set("waitTimeBeforeOpenLootMenu", 0.3f);
+            for (int i = 1; i <= 5; i++)
+            {
+                Make.Object("Position_00" + i, cupboard.transform, new Vector3(-0.8f + i * 0.3f, 0.2f, 0f)).AddComponent<PositionObject>().id = (PositionObjectId)i;
+            }
+
+            // "19" starts with apples, wine and ammo.
+            HotSpot chest = Spot<HotSpot>(HotSpotSlot.Chest, "19", new Vector3(1.5f, 1f, 1f), "Chest");
+            OpeningStates(chest, HotSpotStateId.Closed);
+            Item(chest, ItemId.Chest5x5, ItemMode.NormalKinematic);
+            chest.gameObject.AddComponent<OpenHotSpotInventoryAction>();
+
+            BackpackHotSpot backpack = Spot<BackpackHotSpot>(HotSpotSlot.Backpack, "Backpack", new Vector3(0.6f, 0.6f, 0.4f));
+            Item(backpack, ItemId.Backpack2x5, ItemMode.Normal, typeof(PickUpBackpackHotSpotAction));
+            PickUpItemUseAction pickUp = Use<PickUpItemUseAction>(backpack);
+            pickUp.itemId = ItemId.Backpack2x5;
+            backpack.Set("useActionsWhenBackpackEquipped", new List<HotSpotUseAction> { pickUp });
+        }
+
+        /// <summary>H8: a swinging door held by a padlock and hidden by a cover; a slide door; a locked one; the alien chest.</summary>
+        private void BuildDoors()
+        {
+            GameObject frame = Make.Object("DoorFrame", null, SlotPosition(HotSpotSlot.Door));
+            DoorHotSpot door = Make.Object("Door", frame.transform, new Vector3(-1f, 0f, 0f)).AddComponent<DoorHotSpot>();
+            HotSpotBase(door, "Door", "Door");
+            GameObject panel = Make.Object("DoorPanel", door.transform);
+            panel.layer = HotSpotLayer;
+            BoxCollider panelBox = panel.AddComponent<BoxCollider>();
+            panelBox.center = new Vector3(1f, 1.05f, 0f);
+            panelBox.size = new Vector3(2f, 2f, 0.1f);
+            door.doorRB = panel.AddComponent<Rigidbody>();
+            door.doorRB.useGravity = false;
+            door.doorRB.constraints = RigidbodyConstraints.FreezePosition | RigidbodyConstraints.FreezeRotationX | RigidbodyConstraints.FreezeRotationZ;
+            door.forcePosition = Make.Object("ForcePosition", panel.transform, new Vector3(1.8f, 1f, 0f)).transform;
+            door.velocityChangeToApply = 3f;
+            door.onOpenStartFeedback = Make.Feedback("OpenStartFeedback", door.transform);
+            door.onOpenEndFeedback = Make.Feedback("OpenEndFeedback", door.transform);
+            door.onCloseStartFeedback = Make.Feedback("CloseStartFeedback", door.transform);
+            door.onCloseEndFeedback = Make.Feedback("CloseEndFeedback", door.transform);
+            door.coverIdToRemoveOnOpen = "DoorCover";
+            GameObject trigger = Make.Object("DoorTrigger", door.transform, new Vector3(1f, 1f, 0f));
+            trigger.layer = HotSpotLayer;
+            BoxCollider triggerBox = trigger.AddComponent<BoxCollider>();
+            triggerBox.size = new Vector3(2f, 2f, 1f);
+            triggerBox.isTrigger = true;
+            trigger.AddComponent<HotSpotPlayerColliderObject>().hotSpot = door;
+            GameObject cover = Make.Object("DoorCover", frame.transform, new Vector3(0f, 1.5f, 4f));
+            cover.AddComponent<MeshRenderer>();
+            cover.AddComponent<CoverObject>().coverId = "DoorCover";
+
+            LockHotSpot padlock = Make.Object("Padlock", frame.transform, new Vector3(0f, 1f, -0.15f)).AddComponent<LockHotSpot>();
+            HotSpotBase(padlock, "Padlock", "");
+            padlock.gameObject.AddComponent<BoxCollider>().size = new Vector3(0.2f, 0.3f, 0.1f);
+            padlock.Set("lockableWithItem", ItemId.KeyIron).Set("unlockFeedback", Make.Feedback("UnlockFeedback", padlock.transform, 0.5f));
+            Item(padlock, ItemId.LockIron, ItemMode.NormalKinematic);
+            Use<UseItemWithHotSpotUseAction>(padlock);
+            door.ignoreDoorCollidingWith = new List<GameObject> { padlock.gameObject };
+
+            SlideDoor(HotSpotSlot.SlideDoor, "SlideDoor", HotSpotStateId.Closed);
+            SlideDoor(HotSpotSlot.LockedSlideDoor, "LockedSlideDoor", HotSpotStateId.Locked);
+
+            // "41" holds three batteries, thrown out when the chest has opened.
+            AlienChestHotSpot alien = Spot<AlienChestHotSpot>(HotSpotSlot.AlienChest, "41", new Vector3(1.5f, 1f, 1f), "Alien chest");
+            HotSpotStateObject opened = OpeningStates(alien, HotSpotStateId.Closed)[HotSpotStateId.Opened];
+            StateAction<SpawnContainerItemsHotSpotStateAction>(opened, HotSpotStateActionType.OnEnter).force = new Vector3(0f, 4f, -2f);
+        }
+
+        private void SlideDoor(HotSpotSlot slot, string name, HotSpotStateId initial)
+        {
+            SlideDoorHotSpot door = Spot<SlideDoorHotSpot>(slot, name, new Vector3(2f, 2f, 0.2f), name == "SlideDoor" ? "Slide door" : "Locked slide door");
+            Dictionary<HotSpotStateId, HotSpotStateObject> states = OpeningStates(door, initial);
+            State(door, HotSpotStateId.Locked);
+            door.lockedFeedback = Make.Feedback("LockedFeedback", door.transform, 0.3f);
+            door.coverIdToRemoveOnOpen = name + "Cover";
+            GameObject leaf = Make.Object("Leaf", door.transform);
+            Activate(states[HotSpotStateId.IsOpening], HotSpotStateActionType.OnEnterFeedbackComplete, leaf, false);
+            Activate(states[HotSpotStateId.IsClosing], HotSpotStateActionType.OnEnter, leaf, true);
+        }
+
+        /// <summary>H9: a generator, a gramophone and a portable turret, each switched through its menu.</summary>
+        private void BuildDevices()
+        {
+            // "27" holds ammo, two apples and a battery: the apples are added and taken ("n/max"), the battery set.
+            HotSpot generator = Spot<HotSpot>(HotSpotSlot.Generator, "27", new Vector3(1.5f, 1.2f, 1f), "Generator");
+            Dictionary<HotSpotStateId, HotSpotStateObject> states = ToggleStates(generator);
+            AddRemoveItemHotSpotUseAction apples = Use<AddRemoveItemHotSpotUseAction>(generator);
+            apples.itemId = ItemId.Apple;
+            apples.maxNbrOfItems = 5;
+            Use<SetItemHotSpotUseAction>(generator).itemId = ItemId.BatteryLarge;
+            Use<ToggleActivatedHotSpotUseAction>(generator);
+            GameObject lamp = Make.Object("Lamp", generator.transform, new Vector3(0f, 1.5f, 0f));
+            lamp.SetActive(false);
+            Activate(states[HotSpotStateId.Activating], HotSpotStateActionType.OnEnter, lamp, true);
+            Activate(states[HotSpotStateId.Deactivating], HotSpotStateActionType.OnEnter, lamp, false);
+            StateAction<RemoveCoverObjectHotSpotStateAction>(states[HotSpotStateId.Activated], HotSpotStateActionType.OnEnter).coverIdToRemoveOnOpen = "GeneratorCover";
+
+            GramophoneHotSpot gramophone = Spot<GramophoneHotSpot>(HotSpotSlot.Gramophone, "Gramophone", new Vector3(0.8f, 1f, 0.8f), "Gramophone");
+            states = ToggleStates(gramophone);
+            Use<ToggleActivatedHotSpotUseAction>(gramophone);
+            StateAction<SendOverrideMusicEventHotSpotStateAction>(states[HotSpotStateId.Activated], HotSpotStateActionType.OnEnter).overrideType = OverrideBackgroundMusicType.StartPlayingOverriden;
+            StateAction<SendOverrideMusicEventHotSpotStateAction>(states[HotSpotStateId.Deactivating], HotSpotStateActionType.OnEnter).overrideType = OverrideBackgroundMusicType.StopPlayingOverriden;
+
+            PortableTurretHotSpot turret = Spot<PortableTurretHotSpot>(HotSpotSlot.Turret, "Turret", new Vector3(0.8f, 1.2f, 0.8f), "Portable turret");
+            turret.gameObject.AddComponent<Rigidbody>().isKinematic = true;
+            turret.gameObject.AddComponent<ColliderCollector>();
+            turret.gameObject.AddComponent<MovableObject>();
+            Wobble(turret);
+            Use<ToggleActivatedHotSpotUseAction>(turret);
+            State(turret, HotSpotStateId.Deactivated);
+            turret.Set("initialState", HotSpotStateId.Deactivated);
+            GameObject gun = Make.Object("Gun", turret.transform, new Vector3(0f, 0.4f, 0.5f));
+            CharacterHandleWeapon handle = gun.AddComponent<CharacterHandleWeapon>();
+            handle.InitialWeapon = Resources.Load<Weapon>("Turret/TurretWeapon");
+            TurretActivatedHotSpotState on = Make.Object("Activated", turret.transform).AddComponent<TurretActivatedHotSpotState>();
+            on.handleWeapon = handle;
+            on.enterFeedbacks = Make.Feedback("PowerUpFeedback", on.transform, 0.5f);
+        }
+
+        // ---- Helpers ------------------------------------------------------------------------------------------------
+
+        private static int HotSpotLayer => LayerMask.NameToLayer("HotSpot");
+
+        private static Vector3 SlotPosition(HotSpotSlot slot) => new Vector3(1.5f, 0f, FirstHotSpotZ + (int)slot * HotSpotSpacing);
+
+        /// <summary>A hotspot standing in its slot: a box collider on the HotSpot layer with the hotspot component.</summary>
+        private T Spot<T>(HotSpotSlot slot, string id, Vector3 size, string name = "") where T : HotSpot
+        {
+            GameObject go = Make.Object(slot.ToString(), null, SlotPosition(slot) + new Vector3(0f, size.y / 2f, 0f));
+            go.AddComponent<BoxCollider>().size = size;
+            return HotSpotBase(go.AddComponent<T>(), id, name);
+        }
+
+        /// <summary>The fields every hotspot's scene entry sets: its id, its shown name and its (empty) use actions.</summary>
+        private static T HotSpotBase<T>(T spot, string id, string name) where T : HotSpot
+        {
+            spot.gameObject.layer = HotSpotLayer;
+            return spot.Set("hotSpotId", id).Set("overriddenHotSpotName", name).Set("multipleUseActions", new List<HotSpotUseAction>());
+        }
+
+        /// <summary>Makes the hotspot an item of that kind: an ItemObject, a rigidbody and the action that picks it up.</summary>
+        private static void Item(HotSpot spot, ItemId id, ItemMode mode, System.Type pickAction = null)
+        {
+            ItemObject item = spot.gameObject.AddComponent<ItemObject>();
+            item.itemId = id;
+            item.startItemMode = mode;
+            if (spot.GetComponent<Rigidbody>() == null) spot.gameObject.AddComponent<Rigidbody>();
+            if (id != ItemId.Chest5x5) spot.gameObject.AddComponent(pickAction ?? typeof(PickableHotSpotAction));
+        }
+
+        private static T Use<T>(HotSpot spot) where T : HotSpotUseAction
+        {
+            T action = Make.Object(typeof(T).Name, spot.transform).AddComponent<T>();
+            Make.Get<List<HotSpotUseAction>>(spot, "multipleUseActions").Add(action);
+            return action;
+        }
+
+        /// <summary>A state of the hotspot; with a duration its enter feedback takes that long, then it steps on to next.</summary>
+        private static HotSpotStateObject State(HotSpot spot, HotSpotStateId id, float duration = 0f, HotSpotStateId next = HotSpotStateId.None)
+        {
+            HotSpotStateObject state = Make.Object(id.ToString(), spot.transform).AddComponent<HotSpotStateObject>();
+            state.hotSpotState = id;
+            state.autoStepToState = next;
+            state.autoStepToStateType = AutoStepToStateType.WhenEnterFeedbackDone;
+            if (duration > 0f) state.enterFeedbacks = Make.Feedback(id + "Feedback", state.transform, duration);
+            return state;
+        }
+
+        /// <summary>Closed, IsOpening (0.5 s, then Opened), Opened, IsClosing (0.5 s, then Closed).</summary>
+        private static Dictionary<HotSpotStateId, HotSpotStateObject> OpeningStates(HotSpot spot, HotSpotStateId initial)
+        {
+            spot.Set("initialState", initial);
+            return new Dictionary<HotSpotStateId, HotSpotStateObject>
+            {
+                [HotSpotStateId.Closed] = State(spot, HotSpotStateId.Closed),
+                [HotSpotStateId.IsOpening] = State(spot, HotSpotStateId.IsOpening, 0.5f, HotSpotStateId.Opened),
+                [HotSpotStateId.Opened] = State(spot, HotSpotStateId.Opened),
+                [HotSpotStateId.IsClosing] = State(spot, HotSpotStateId.IsClosing, 0.5f, HotSpotStateId.Closed),
+            };
+        }
+
+        /// <summary>Deactivated, Activating (0.5 s, then Activated), Activated, Deactivating (0.5 s, then Deactivated).</summary>
+        private static Dictionary<HotSpotStateId, HotSpotStateObject> ToggleStates(HotSpot spot)
+        {
+            spot.Set("initialState", HotSpotStateId.Deactivated);
+            return new Dictionary<HotSpotStateId, HotSpotStateObject>
+            {
+                [HotSpotStateId.Deactivated] = State(spot, HotSpotStateId.Deactivated),
+                [HotSpotStateId.Activating] = State(spot, HotSpotStateId.Activating, 0.5f, HotSpotStateId.Activated),
+                [HotSpotStateId.Activated] = State(spot, HotSpotStateId.Activated),
+                [HotSpotStateId.Deactivating] = State(spot, HotSpotStateId.Deactivating, 0.5f, HotSpotStateId.Deactivated),
+            };
+        }
+
+        private static T StateAction<T>(HotSpotStateObject state, HotSpotStateActionType type) where T : HotSpotStateAction
+        {
+            T action = Make.Object(typeof(T).Name, state.transform).AddComponent<T>();
+            action.type = type;
+            return action;
+        }
+
+        /// <summary>A state action showing or hiding an object.</summary>
+        private static void Activate(HotSpotStateObject state, HotSpotStateActionType type, GameObject target, bool show)
+        {
+            ActivateObjectHotSpotStateAction action = StateAction<ActivateObjectHotSpotStateAction>(state, type);
+            action.objectsToAffect = new List<GameObject> { target };
+            action.shouldBeActivated = show;
+        }
+
+        /// <summary>The wobble a movable hotspot plays while it is the one picked, and the one that stops it.</summary>
+        private static void Wobble(HotSpot spot)
+        {
+            foreach (FeedbackId id in new[] { FeedbackId.HotSpot_WobbleStart, FeedbackId.HotSpot_WobbleStop })
+            {
+                Make.Feedback(id.ToString(), spot.transform, 0.3f).gameObject.AddComponent<FeedbackObject>().feedbackId = id;
+            }
+        }
+    }
+}
