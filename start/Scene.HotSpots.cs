@@ -11,17 +11,22 @@ using ZenbeNia.ComponentObject;
 
 namespace Start
 {
+    /// <summary>
+    /// The hotspots stand in a row beside the player's path to the right (z = 1.5), one a slot, 6 units apart from
+    /// x = 3: walking right (move 1 0) for 0.25 s brings the player beside slot 0, each further second to the next.
+    /// </summary>
+    public static class HotSpotRow
+    {
+        public enum Slot { SupplyCrate, Apple, Generator, Cupboard, Chest, Backpack, Key, Door, SlideDoor, LockedSlideDoor, AlienChest, Gramophone, Turret }
+
+        public static Vector3 Position(Slot slot) => new Vector3(3f + (int)slot * 6f, 0f, 1.5f);
+
+        /// <summary>The typed command that walks the player from the start to the slot.</summary>
+        public static string WalkTo(Slot slot) => "move 1 0 " + (0.25f + (int)slot).ToString(System.Globalization.CultureInfo.InvariantCulture);
+    }
+
     internal partial class SceneBuilder
     {
-        /// <summary>
-        /// The hotspots stand beside the path along the z axis (x = 1.5), one a slot, 6 units apart from z = 3:
-        /// walking forward (move 0 1) for 0.25 s brings the player to slot 0, each further second to the next slot.
-        /// </summary>
-        public const float FirstHotSpotZ = 3f, HotSpotSpacing = 6f;
-
-        /// <summary>The slots, in order along the row.</summary>
-        public enum HotSpotSlot { SupplyCrate, Apple, Generator, Cupboard, Chest, Backpack, Key, Door, SlideDoor, LockedSlideDoor, AlienChest, Gramophone, Turret }
-
         partial void BuildHotSpots()
         {
             Transform main = GameObject.Find("MainStateHandler").transform;
@@ -116,7 +121,7 @@ namespace Start
         /// <summary>H1/H2: a crate that opens and hands out an apple on a tap; an apple to pick up.</summary>
         private void BuildSimpleHotSpots()
         {
-            HotSpot crate = Spot<HotSpot>(HotSpotSlot.SupplyCrate, "SupplyCrate", new Vector3(1f, 1f, 1f), "Supply crate");
+            HotSpot crate = Spot<HotSpot>(HotSpotRow.Slot.SupplyCrate, "SupplyCrate", new Vector3(1f, 1f, 1f), "Supply crate");
             OpeningStates(crate, HotSpotStateId.Closed);
             crate.gameObject.AddComponent<MMFeedbacksHotSpotAction>().feedbackPlayer = Make.Feedback("OpenFeedback", crate.transform, 0.3f);
             ChangeHotSpotStateAction change = crate.gameObject.AddComponent<ChangeHotSpotStateAction>();
@@ -124,15 +129,15 @@ namespace Start
             change.toState = HotSpotStateId.IsOpening;
             crate.gameObject.AddComponent<SpawnLootHotSpotAction>().lootItems = new List<MoreMountains.InventoryEngine.InventoryItem>();
 
-            Item(Spot<HotSpot>(HotSpotSlot.Apple, "Apple", new Vector3(0.3f, 0.3f, 0.3f)), ItemId.Apple, ItemMode.Normal);
-            Item(Spot<HotSpot>(HotSpotSlot.Key, "Key", new Vector3(0.3f, 0.1f, 0.3f)), ItemId.KeyIron, ItemMode.Normal);
+            Item(Spot<HotSpot>(HotSpotRow.Slot.Apple, "Apple", new Vector3(0.3f, 0.3f, 0.3f)), ItemId.Apple, ItemMode.Normal);
+            Item(Spot<HotSpot>(HotSpotRow.Slot.Key, "Key", new Vector3(0.3f, 0.1f, 0.3f)), ItemId.KeyIron, ItemMode.Normal);
         }
 
         /// <summary>H5/H6/H7: a loot cupboard, a chest with its own inventory, a backpack.</summary>
         private void BuildContainers()
         {
             // Container ids follow the initial contents (ContainerInitialData): "5" holds a key and books.
-            LootHotSpot cupboard = Spot<LootHotSpot>(HotSpotSlot.Cupboard, "5", new Vector3(2f, 2f, 1f), "Cupboard");
+            LootHotSpot cupboard = Spot<LootHotSpot>(HotSpotRow.Slot.Cupboard, "5", new Vector3(2f, 2f, 1f), "Cupboard");
             OpeningStates(cupboard, HotSpotStateId.Closed);
             cupboard.Set("waitTimeBeforeOpenLootMenu", 0.3f);
             for (int i = 1; i <= 5; i++)
@@ -141,12 +146,12 @@ namespace Start
             }
 
             // "19" starts with apples, wine and ammo.
-            HotSpot chest = Spot<HotSpot>(HotSpotSlot.Chest, "19", new Vector3(1.5f, 1f, 1f), "Chest");
+            HotSpot chest = Spot<HotSpot>(HotSpotRow.Slot.Chest, "19", new Vector3(1.5f, 1f, 1f), "Chest");
             OpeningStates(chest, HotSpotStateId.Closed);
             Item(chest, ItemId.Chest5x5, ItemMode.NormalKinematic);
             chest.gameObject.AddComponent<OpenHotSpotInventoryAction>();
 
-            BackpackHotSpot backpack = Spot<BackpackHotSpot>(HotSpotSlot.Backpack, "Backpack", new Vector3(0.6f, 0.6f, 0.4f));
+            BackpackHotSpot backpack = Spot<BackpackHotSpot>(HotSpotRow.Slot.Backpack, "Backpack", new Vector3(0.6f, 0.6f, 0.4f));
             Item(backpack, ItemId.Backpack2x5, ItemMode.Normal, typeof(PickUpBackpackHotSpotAction));
             PickUpItemUseAction pickUp = Use<PickUpItemUseAction>(backpack);
             pickUp.itemId = ItemId.Backpack2x5;
@@ -156,7 +161,7 @@ namespace Start
         /// <summary>H8: a swinging door held by a padlock and hidden by a cover; a slide door; a locked one; the alien chest.</summary>
         private void BuildDoors()
         {
-            GameObject frame = Make.Object("DoorFrame", null, SlotPosition(HotSpotSlot.Door));
+            GameObject frame = Make.Object("DoorFrame", null, HotSpotRow.Position(HotSpotRow.Slot.Door));
             DoorHotSpot door = Make.Object("Door", frame.transform, new Vector3(-1f, 0f, 0f)).AddComponent<DoorHotSpot>();
             HotSpotBase(door, "Door", "Door");
             GameObject panel = Make.Object("DoorPanel", door.transform);
@@ -192,16 +197,16 @@ namespace Start
             Use<UseItemWithHotSpotUseAction>(padlock);
             door.ignoreDoorCollidingWith = new List<GameObject> { padlock.gameObject };
 
-            SlideDoor(HotSpotSlot.SlideDoor, "SlideDoor", HotSpotStateId.Closed);
-            SlideDoor(HotSpotSlot.LockedSlideDoor, "LockedSlideDoor", HotSpotStateId.Locked);
+            SlideDoor(HotSpotRow.Slot.SlideDoor, "SlideDoor", HotSpotStateId.Closed);
+            SlideDoor(HotSpotRow.Slot.LockedSlideDoor, "LockedSlideDoor", HotSpotStateId.Locked);
 
             // "41" holds three batteries, thrown out when the chest has opened.
-            AlienChestHotSpot alien = Spot<AlienChestHotSpot>(HotSpotSlot.AlienChest, "41", new Vector3(1.5f, 1f, 1f), "Alien chest");
+            AlienChestHotSpot alien = Spot<AlienChestHotSpot>(HotSpotRow.Slot.AlienChest, "41", new Vector3(1.5f, 1f, 1f), "Alien chest");
             HotSpotStateObject opened = OpeningStates(alien, HotSpotStateId.Closed)[HotSpotStateId.Opened];
             StateAction<SpawnContainerItemsHotSpotStateAction>(opened, HotSpotStateActionType.OnEnter).force = new Vector3(0f, 4f, -2f);
         }
 
-        private void SlideDoor(HotSpotSlot slot, string name, HotSpotStateId initial)
+        private void SlideDoor(HotSpotRow.Slot slot, string name, HotSpotStateId initial)
         {
             SlideDoorHotSpot door = Spot<SlideDoorHotSpot>(slot, name, new Vector3(2f, 2f, 0.2f), name == "SlideDoor" ? "Slide door" : "Locked slide door");
             Dictionary<HotSpotStateId, HotSpotStateObject> states = OpeningStates(door, initial);
@@ -217,7 +222,7 @@ namespace Start
         private void BuildDevices()
         {
             // "27" holds ammo, two apples and a battery: the apples are added and taken ("n/max"), the battery set.
-            HotSpot generator = Spot<HotSpot>(HotSpotSlot.Generator, "27", new Vector3(1.5f, 1.2f, 1f), "Generator");
+            HotSpot generator = Spot<HotSpot>(HotSpotRow.Slot.Generator, "27", new Vector3(1.5f, 1.2f, 1f), "Generator");
             Dictionary<HotSpotStateId, HotSpotStateObject> states = ToggleStates(generator);
             AddRemoveItemHotSpotUseAction apples = Use<AddRemoveItemHotSpotUseAction>(generator);
             apples.itemId = ItemId.Apple;
@@ -230,13 +235,13 @@ namespace Start
             Activate(states[HotSpotStateId.Deactivating], HotSpotStateActionType.OnEnter, lamp, false);
             StateAction<RemoveCoverObjectHotSpotStateAction>(states[HotSpotStateId.Activated], HotSpotStateActionType.OnEnter).coverIdToRemoveOnOpen = "GeneratorCover";
 
-            GramophoneHotSpot gramophone = Spot<GramophoneHotSpot>(HotSpotSlot.Gramophone, "Gramophone", new Vector3(0.8f, 1f, 0.8f), "Gramophone");
+            GramophoneHotSpot gramophone = Spot<GramophoneHotSpot>(HotSpotRow.Slot.Gramophone, "Gramophone", new Vector3(0.8f, 1f, 0.8f), "Gramophone");
             states = ToggleStates(gramophone);
             Use<ToggleActivatedHotSpotUseAction>(gramophone);
             StateAction<SendOverrideMusicEventHotSpotStateAction>(states[HotSpotStateId.Activated], HotSpotStateActionType.OnEnter).overrideType = OverrideBackgroundMusicType.StartPlayingOverriden;
             StateAction<SendOverrideMusicEventHotSpotStateAction>(states[HotSpotStateId.Deactivating], HotSpotStateActionType.OnEnter).overrideType = OverrideBackgroundMusicType.StopPlayingOverriden;
 
-            PortableTurretHotSpot turret = Spot<PortableTurretHotSpot>(HotSpotSlot.Turret, "Turret", new Vector3(0.8f, 1.2f, 0.8f), "Portable turret");
+            PortableTurretHotSpot turret = Spot<PortableTurretHotSpot>(HotSpotRow.Slot.Turret, "Turret", new Vector3(0.8f, 1.2f, 0.8f), "Portable turret");
             turret.gameObject.AddComponent<Rigidbody>().isKinematic = true;
             turret.gameObject.AddComponent<ColliderCollector>();
             turret.gameObject.AddComponent<MovableObject>();
@@ -256,12 +261,10 @@ namespace Start
 
         private static int HotSpotLayer => LayerMask.NameToLayer("HotSpot");
 
-        private static Vector3 SlotPosition(HotSpotSlot slot) => new Vector3(1.5f, 0f, FirstHotSpotZ + (int)slot * HotSpotSpacing);
-
         /// <summary>A hotspot standing in its slot: a box collider on the HotSpot layer with the hotspot component.</summary>
-        private T Spot<T>(HotSpotSlot slot, string id, Vector3 size, string name = "") where T : HotSpot
+        private T Spot<T>(HotSpotRow.Slot slot, string id, Vector3 size, string name = "") where T : HotSpot
         {
-            GameObject go = Make.Object(slot.ToString(), null, SlotPosition(slot) + new Vector3(0f, size.y / 2f, 0f));
+            GameObject go = Make.Object(slot.ToString(), null, HotSpotRow.Position(slot) + new Vector3(0f, size.y / 2f, 0f));
             go.AddComponent<BoxCollider>().size = size;
             return HotSpotBase(go.AddComponent<T>(), id, name);
         }

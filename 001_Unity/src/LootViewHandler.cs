@@ -185,9 +185,10 @@ public class LootViewHandler : MonoBehaviour
 
         if (!moved)
         {
-            // When only the taken slot remains visible, that slot is reselected even though it is
-            // hidden on the next line.
-            lootViewItems.Where(t => t.gameObject.activeSelf).FirstOrDefault().setSelected(true);
+            // Otherwise the first other visible slot becomes current; when only the taken slot
+            // remains it stays current, and the window closes once that slot is hidden.
+            currentLootViewItem = lootViewItems.FirstOrDefault(t => t.gameObject.activeSelf && t != currentLootViewItem) ?? currentLootViewItem;
+            currentLootViewItem.setSelected(true);
         }
     }
 

@@ -85,11 +85,11 @@ public class PlayerColliderCollector : ColliderCollector
         removeDisabledObjects(PlayerColliderObjectType.HotSpot);
         currentFoundObjects[PlayerColliderObjectType.HotSpot].ForEach(obj =>
         {
-            HotSpot hotSpot = (HotSpot)obj;
+            HotSpot hotSpot = obj.getGameObject().GetComponent<HotSpot>();
             // Distance and free-space checks run on every call and do not change the stored list.
             if (hotSpot.enabled && hotSpot.HotspotEnabled && isDistanceOk(hotSpot) && hotSpot.isFreeSpaceFromPlayerToHotSpot())
             {
-                result.Add((HotSpot)obj);
+                result.Add(hotSpot);
             }
         });
         return result;
