@@ -45,7 +45,7 @@ namespace Start
             bullet.AddComponent<Projectile>().LifeTime = 1f;
             GameObject gun = Make.Object("TurretWeapon");
             ProjectileWeapon weapon = gun.AddComponent<ProjectileWeapon>();
-            weapon.TriggerMode = Weapon.TriggerModes.Auto;
+            weapon.TriggerMode = MoreMountains.TopDownEngine.Weapon.TriggerModes.Auto;
             weapon.TimeBetweenUses = 0.5f;
             weapon.WeaponName = "TurretWeapon";
             gun.AddComponent<MMSimpleObjectPooler>().GameObjectToPool = bullet;

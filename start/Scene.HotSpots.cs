@@ -17,7 +17,7 @@ namespace Start
     /// </summary>
     public static class HotSpotRow
     {
-        public enum Slot { SupplyCrate, Apple, Generator, Cupboard, Chest, Backpack, Key, Door, SlideDoor, LockedSlideDoor, AlienChest, Gramophone, Turret }
+        public enum Slot { SupplyCrate, Apple, Generator, Cupboard, Chest, Backpack, Door, SlideDoor, LockedSlideDoor, AlienChest, Gramophone, Turret }
 
         public static Vector3 Position(Slot slot) => new Vector3(3f + (int)slot * 6f, 0f, 1.5f);
 
@@ -130,7 +130,6 @@ namespace Start
             crate.gameObject.AddComponent<SpawnLootHotSpotAction>().lootItems = new List<MoreMountains.InventoryEngine.InventoryItem>();
 
             Item(Spot<HotSpot>(HotSpotRow.Slot.Apple, "Apple", new Vector3(0.3f, 0.3f, 0.3f)), ItemId.Apple, ItemMode.Normal);
-            Item(Spot<HotSpot>(HotSpotRow.Slot.Key, "Key", new Vector3(0.3f, 0.1f, 0.3f)), ItemId.KeyIron, ItemMode.Normal);
         }
 
         /// <summary>H5/H6/H7: a loot cupboard, a chest with its own inventory, a backpack.</summary>

@@ -690,10 +690,10 @@ namespace UnityEngine
         {
             pendingScene = null;
             Scene old = SceneManager.GetActiveScene();
-            foreach (GameObject go in new List<GameObject>(gameObjects))
-            {
-                if (go.transformComponent.parentRef == null && !go.dontDestroyOnLoad && !go.isDestroyed) DestroyGameObject(go);
-            }
+            List<GameObject> roots = gameObjects.FindAll(go => go.transformComponent.parentRef == null && !go.dontDestroyOnLoad && !go.isDestroyed);
+            // Every object of the scene is disabled before any is destroyed, so OnDisable still finds the others.
+            foreach (GameObject go in roots) if (go.activeInHierarchy) ApplyActivation(go, false);
+            foreach (GameObject go in roots) DestroyGameObject(go);
             Cleanup();
             timedDestroys.RemoveAll(d => d.obj == null);
             SceneUnloadHook?.Invoke();
