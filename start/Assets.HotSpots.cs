@@ -20,12 +20,14 @@ namespace Start
             MenuItem<SetItemMenuItem>(HotSpotUseType.SetItem, "", (item, ui) =>
             {
                 item.Set("itemImage", Make.Image("ItemImage", ui, new Vector2(-150, 0), new Vector2(50, 50)));
-                Part(ComponentId.ActivateText, Make.Text("ActivateText", ui, "", new Vector2(-40, 12), new Vector2(160, 30)));
-                Part(ComponentId.DeactivateText, Make.Text("DeactivateText", ui, "Take item", new Vector2(-40, -14), new Vector2(160, 30)));
-                Part(ComponentId.MyInternalPower, Make.Text("InternalPower", ui, "", new Vector2(80, 12), new Vector2(80, 30)));
-                Part(ComponentId.HaveAmount, Make.Text("HaveAmount", ui, "", new Vector2(120, -14), new Vector2(160, 30)));
-                Part(ComponentId.ActivateInstructions, Make.Ui("ActivateInstructions", ui, new Vector2(170, 12), new Vector2(30, 30)));
-                Part(ComponentId.DeactivateInstructions, Make.Ui("DeactivateInstructions", ui, new Vector2(170, -14), new Vector2(30, 30)));
+                GameObject activate = Make.Ui("ActivateInstructions", ui, new Vector2(-40, 12), new Vector2(160, 30));
+                GameObject deactivate = Make.Ui("DeactivateInstructions", ui, new Vector2(-40, -14), new Vector2(160, 30));
+                Part(ComponentId.ActivateInstructions, activate);
+                Part(ComponentId.DeactivateInstructions, deactivate);
+                Part(ComponentId.ActivateText, Make.Text("ActivateText", activate.transform, "", default, new Vector2(160, 30)).gameObject);
+                Part(ComponentId.DeactivateText, Make.Text("DeactivateText", deactivate.transform, "Take item", default, new Vector2(160, 30)).gameObject);
+                Part(ComponentId.MyInternalPower, Make.Text("InternalPower", ui, "", new Vector2(80, 12), new Vector2(80, 30)).gameObject);
+                Part(ComponentId.HaveAmount, Make.Text("HaveAmount", ui, "", new Vector2(120, -14), new Vector2(160, 30)).gameObject);
             });
             MenuItem<ToggleActivatedMenuItem>(HotSpotUseType.ToggleActivated, "SWITCH", (item, ui) =>
             {
@@ -75,8 +77,6 @@ namespace Start
                 .AddComponent<InputTypeObject>().inputType = InputType.Controller;
             Resources.Register("UI/MultipleActionMenuItems/" + type, root);
         }
-
-        private static void Part(ComponentId id, Component part) => part.gameObject.AddComponent<ComponentObject>().componentId = id;
 
         private static void Part(ComponentId id, GameObject part) => part.AddComponent<ComponentObject>().componentId = id;
     }

@@ -17,7 +17,7 @@ namespace Start
     /// </summary>
     public static class HotSpotRow
     {
-        public enum Slot { SupplyCrate, Apple, Generator, Cupboard, Chest, Backpack, Door, SlideDoor, LockedSlideDoor, AlienChest, Gramophone, Turret }
+        public enum Slot { SupplyCrate, Apple, Backpack, Generator, Cupboard, Chest, Door, SlideDoor, LockedSlideDoor, AlienChest, Gramophone, Turret }
 
         public static Vector3 Position(Slot slot) => new Vector3(3f + (int)slot * 6f, 0f, 1.5f);
 
@@ -135,8 +135,8 @@ namespace Start
         /// <summary>H5/H6/H7: a loot cupboard, a chest with its own inventory, a backpack.</summary>
         private void BuildContainers()
         {
-            // Container ids follow the initial contents (ContainerInitialData): "5" holds a key and books.
-            LootHotSpot cupboard = Spot<LootHotSpot>(HotSpotRow.Slot.Cupboard, "5", new Vector3(2f, 2f, 1f), "Cupboard");
+            // Container ids follow the initial contents (ContainerInitialData): "26" holds three apples.
+            LootHotSpot cupboard = Spot<LootHotSpot>(HotSpotRow.Slot.Cupboard, "26", new Vector3(2f, 2f, 1f), "Cupboard");
             OpeningStates(cupboard, HotSpotStateId.Closed);
             cupboard.Set("waitTimeBeforeOpenLootMenu", 0.3f);
             for (int i = 1; i <= 5; i++)

@@ -19,6 +19,17 @@ public class SelectItemMenuState : AbstractMainState {
 	private void OnItemSelected(InventorySlotOwn itemSlotSelected)
 	{
 		Debug.Log("Item selected");
+		// One of the chosen item leaves its slot and is set into the hotspot in place of the item set
+		// there before, which goes back to the inventory (a swap); the menu entry shows the change.
+		HotSpotUseAction setItemAction = MyEvent.MultipleActionMenuItem.BaseAction;
+		ItemPile chosen = new ItemPile(itemSlotSelected.CurrentItem) { amount = 1 };
+		ItemPileInContainer before = setItemAction.HotSpot.getItemPileInContainer(MyEvent.ItemId);
+		if (itemSlotSelected.ParentInventoryDisplay.TargetInventory.RemoveItem(itemSlotSelected.Index, 1))
+		{
+			setItemAction.performAction(HotSpotUseActionType.Deactivate);
+			setItemAction.HotSpot.getContainingItems().Add(new ItemPileInContainer(chosen, before != null ? before.positionObjectId : (PositionObjectId)(setItemAction.HotSpot.getContainingItems().Count + 1)));
+			MyEvent.MultipleActionMenuItem.updateDueToState();
+		}
 		closeView();
 	}
 
