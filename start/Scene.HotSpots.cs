@@ -2,6 +2,7 @@
 // states and the UI their menus open (the multiple-action menu, the select-item carousel, the loot window).
 using System.Collections.Generic;
 using MoreMountains.Feedbacks;
+using MoreMountains.InventoryEngine;
 using MoreMountains.Tools;
 using MoreMountains.TopDownEngine;
 using TMPro;
@@ -127,7 +128,7 @@ namespace Start
             ChangeHotSpotStateAction change = crate.gameObject.AddComponent<ChangeHotSpotStateAction>();
             change.ifState = HotSpotStateId.Closed;
             change.toState = HotSpotStateId.IsOpening;
-            crate.gameObject.AddComponent<SpawnLootHotSpotAction>().lootItems = new List<MoreMountains.InventoryEngine.InventoryItem>();
+            crate.gameObject.AddComponent<SpawnLootHotSpotAction>().lootItems = new List<InventoryItem> { Resources.Load<InventoryItem>("OwnInventoryItems/" + ItemId.Apple) };
 
             Item(Spot<HotSpot>(HotSpotRow.Slot.Apple, "Apple", new Vector3(0.3f, 0.3f, 0.3f)), ItemId.Apple, ItemMode.Normal);
         }
@@ -149,12 +150,19 @@ namespace Start
             OpeningStates(chest, HotSpotStateId.Closed);
             Item(chest, ItemId.Chest5x5, ItemMode.NormalKinematic);
             chest.gameObject.AddComponent<OpenHotSpotInventoryAction>();
+            Use<OpenContainerUseAction>(chest);
 
             BackpackHotSpot backpack = Spot<BackpackHotSpot>(HotSpotRow.Slot.Backpack, "Backpack", new Vector3(0.6f, 0.6f, 0.4f));
-            Item(backpack, ItemId.Backpack2x5, ItemMode.Normal, typeof(PickUpBackpackHotSpotAction));
+            Item(backpack, ItemId.Backpack3x5, ItemMode.Normal, typeof(PickUpBackpackHotSpotAction));
             PickUpItemUseAction pickUp = Use<PickUpItemUseAction>(backpack);
-            pickUp.itemId = ItemId.Backpack2x5;
+            pickUp.itemId = ItemId.Backpack3x5;
             backpack.Set("useActionsWhenBackpackEquipped", new List<HotSpotUseAction> { pickUp });
+
+            // The player's backpack models, one a backpack kind, shown while that kind is worn.
+            foreach (ItemId kind in new[] { ItemId.BackpackMedium, ItemId.Backpack1x5, ItemId.Backpack2x5, ItemId.Backpack3x5, ItemId.Backpack4x5, ItemId.Backpack5x5 })
+            {
+                Make.Object(kind + "Model", player.CharacterModel.transform, new Vector3(0f, 1.2f, -0.3f)).AddComponent<CharacterBackpackObject>().backpackItemId = kind;
+            }
         }
 
         /// <summary>H8: a swinging door held by a padlock and hidden by a cover; a slide door; a locked one; the alien chest.</summary>
