@@ -139,10 +139,10 @@ namespace Tests
 
             run.Do("click LootItem2", "press LootView.TakeSelected");
             Assert.EndsWith("Applex2", Trotter);
-            Assert.Single(State.getItemPilesInContainer("26"));
+            Assert.Single(State.HotSpotStates["26"].ItemPileInContainers);
             run.Do("press LootView.TakeSelected", "wait 0.2");
             Assert.EndsWith("Applex3", Trotter);
-            Assert.Empty(State.getItemPilesInContainer("26"));
+            Assert.Empty(State.HotSpotStates["26"].ItemPileInContainers);
             Assert.Contains("main state: Playing", run.Do("state"));
             Assert.Null(run.Visible("LootWindow"));
             Assert.False(cupboard.HotspotEnabled);
@@ -166,7 +166,7 @@ namespace Tests
             run.Do("key LeftShift down", "click ContainerSlot1", "key LeftShift up", "press Inventory.CloseInventory", "wait 1");
             Assert.Equal(HotSpotStateId.Closed, Spot(Slot.Chest).CurrentState);
             Assert.EndsWith("WineBottlex1", Trotter);
-            Assert.Equal(3, State.getHotSpotSavedInventory("19").Content.Count(pile => pile != null));
+            Assert.Equal(3, State.HotSpotStates["19"].SavedInventory.Content.Count(pile => pile != null));
 
             run.Do("press Interact", "wait 0.3", "press MultipleActionMenu.ActivatePositive", "wait 0.8");
             Assert.Contains("inventory HotSpotInventory: 0:Applex2 2:WineBottlex1 3:Ammo22x30", run.Do("state"));
