@@ -210,7 +210,7 @@ namespace Start
             // "41" holds three batteries, thrown out when the chest has opened.
             AlienChestHotSpot alien = Spot<AlienChestHotSpot>(HotSpotRow.Slot.AlienChest, "41", new Vector3(1.5f, 1f, 1f), "Alien chest");
             HotSpotStateObject opened = OpeningStates(alien, HotSpotStateId.Closed)[HotSpotStateId.Opened];
-            StateAction<SpawnContainerItemsHotSpotStateAction>(opened, HotSpotStateActionType.OnEnter).force = new Vector3(0f, 4f, -2f);
+            StateAction<SpawnContainerItemsHotSpotStateAction>(opened, HotSpotStateActionType.OnEnter).force = new Vector3(0f, 3f, 2f);
         }
 
         private void SlideDoor(HotSpotRow.Slot slot, string name, HotSpotStateId initial)

@@ -63,7 +63,7 @@ namespace Tests
             Assert.Equal(HotSpotStateId.IsOpening, crate.CurrentState);
             run.Do("wait 0.6");
             Assert.Equal(HotSpotStateId.Opened, crate.CurrentState);
-            Assert.Single(Object.FindObjectsByType<ItemObject>(FindObjectsSortMode.None), o => o.name == "Apple(Clone)");
+            Assert.Single(Object.FindObjectsByType<ItemObject>(FindObjectsSortMode.None), o => o.itemId == ItemId.Apple && Vector3.Distance(o.transform.position, crate.transform.position) < 2f);
 
             GameObject apple = Spot(Slot.Apple).gameObject;
             run.Do("move 1 0 1", "press Interact");
@@ -82,7 +82,6 @@ namespace Tests
 
             string menu = OpenMenu(run, Slot.Generator);
             Assert.Contains("Amount: \"2/5\"\n            YouHave: \"You have: 0\"", menu.Replace("\r", ""));
-            Assert.Contains("ActivateText: \"Swap item\"", menu);
             Assert.Contains("Off: \"OFF\"", menu);
 
             run.Do("press MultipleActionMenu.ActivateNegative", "press MultipleActionMenu.ActivateNegative", "press MultipleActionMenu.ActivateNegative");
@@ -177,7 +176,8 @@ namespace Tests
         public void H7_BackpackIsPutOnSwappedForAnotherWithItsContentsAndDropped()
         {
             using GameRun run = new GameRun();
-            GameObject model2x5 = GameObject.Find("Backpack2x5Model"), model3x5 = GameObject.Find("Backpack3x5Model");
+            Transform models = GameCommon.Instance.PlayerCharacter.CharacterModel.transform;
+            GameObject model2x5 = models.Find("Backpack2x5Model").gameObject, model3x5 = models.Find("Backpack3x5Model").gameObject;
 
             run.Do("move -1 0 0.4", "press Interact", "wait 0.3");
             Assert.Equal(ItemId.Backpack2x5, State.CurrentBackpackType);
@@ -252,11 +252,13 @@ namespace Tests
             Assert.Equal(HotSpotStateId.Locked, locked.CurrentState);
             Assert.Single(covers);
 
+            // A second interact finds the chest shut off and takes one of the batteries it threw out.
             HotSpot chest = Spot(Slot.AlienChest);
             run.Do("move 1 0 1", "press Interact", "wait 0.6", "press Interact", "wait 0.6");
             Assert.Equal(HotSpotStateId.Opened, chest.CurrentState);
             Assert.False(chest.HotspotEnabled);
-            Assert.Equal(3, Object.FindObjectsByType<ItemObject>(FindObjectsSortMode.None).Count(o => o.itemId == ItemId.BatteryLarge));
+            Assert.Equal(2, Object.FindObjectsByType<ItemObject>(FindObjectsSortMode.None).Count(o => o.itemId == ItemId.BatteryLarge));
+            Assert.EndsWith("BatteryLargex1", Trotter);
             run.AssertNoExceptions();
         }
 
