@@ -63,7 +63,7 @@ namespace Tests
             Assert.Equal(HotSpotStateId.IsOpening, crate.CurrentState);
             run.Do("wait 0.6");
             Assert.Equal(HotSpotStateId.Opened, crate.CurrentState);
-            Assert.Single(Object.FindObjectsByType<ItemObject>(FindObjectsSortMode.None), o => o.itemId == ItemId.Apple && Vector3.Distance(o.transform.position, crate.transform.position) < 2f);
+            Assert.Single(Object.FindObjectsByType<ItemObject>(FindObjectsSortMode.None), o => o.itemId == ItemId.Apple && o.HotSpot.HotspotEnabled && o.gameObject != Spot(Slot.Apple).gameObject);
 
             GameObject apple = Spot(Slot.Apple).gameObject;
             run.Do("move 1 0 1", "press Interact");
