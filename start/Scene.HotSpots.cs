@@ -123,6 +123,7 @@ namespace Start
         private void BuildSimpleHotSpots()
         {
             HotSpot crate = Spot<HotSpot>(HotSpotRow.Slot.SupplyCrate, "SupplyCrate", new Vector3(1f, 1f, 1f), "Supply crate");
+            crate.GetComponent<BoxCollider>().isTrigger = true; // the apple it hands out drops out of it
             OpeningStates(crate, HotSpotStateId.Closed);
             crate.gameObject.AddComponent<MMFeedbacksHotSpotAction>().feedbackPlayer = Make.Feedback("OpenFeedback", crate.transform, 0.3f);
             ChangeHotSpotStateAction change = crate.gameObject.AddComponent<ChangeHotSpotStateAction>();
