@@ -101,7 +101,8 @@ namespace Tests
             run.Do("press Inventory.Navigate 1 0", "press Inventory.Navigate 1 0", "press Inventory.DropItem", "drag TrotterSlot3 DropArea", "wait 1");
 
             Assert.Equal(new[] { "HandGun", "Ammo9MM", null, null, null }, Trotter);
-            ItemObject[] thrown = Object.FindObjectsByType<ItemObject>(FindObjectsSortMode.None).Where(o => o.itemId != ItemId.Backpack2x5).ToArray();
+            // Thrown items land in front of the player; the level's own items stand further away.
+            ItemObject[] thrown = Object.FindObjectsByType<ItemObject>(FindObjectsSortMode.None).Where(o => o.itemId != ItemId.Backpack2x5 && o.transform.position.magnitude < 8f).ToArray();
             Assert.Equal(new[] { ItemId.KeyIron, ItemId.MedPackBig }, thrown.Select(o => o.itemId).OrderBy(id => id.ToString()));
             Assert.All(thrown, o => Assert.True(GameCommon.Instance.GameState.HotSpotStates.ContainsKey(o.HotSpot.HotSpotId)));
             run.AssertNoExceptions();
