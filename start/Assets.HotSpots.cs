@@ -1,7 +1,6 @@
 // The hotspot menus' prefabs: one multiple-action menu item a use type ("UI/MultipleActionMenuItems"), as the
 // prefab folder would hold them.
 using System.Collections.Generic;
-using MoreMountains.InventoryEngine;
 using MoreMountains.Tools;
 using MoreMountains.TopDownEngine;
 using UnityEngine;
@@ -40,10 +39,6 @@ namespace Start
                 .Set("myAmount", Make.Text("YouHave", ui, "", new Vector2(100, 0), new Vector2(160, 30))));
             MenuItem<PickUpItemMenuItem>(HotSpotUseType.PickUpItem, "PICK UP", null);
             MenuItem<OpenContainerMenuItem>(HotSpotUseType.OpenContainer, "OPEN", null);
-
-            // A key is used up on the lock it opens (the lock uses the key's slot).
-            InventoryItem key = Resources.Load<InventoryItem>("OwnInventoryItems/" + ItemId.KeyIron);
-            if (key != null) key.Usable = true;
 
             // The portable turret's gun: an automatic projectile weapon with a pool of bullets.
             GameObject bullet = Make.Object("TurretBullet");

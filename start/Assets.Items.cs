@@ -27,8 +27,9 @@ namespace Start
             Item<InventoryItemOwn>(ItemId.AmmoShotgun, "SHOTGUN SHELLS", "AMMO", "Shells for the shotgun.", ItemClasses.Ammo, 50).Usable = true;
             Item<InventoryItemOwn>(ItemId.MedPackBig, "BIG MEDPACK", "CONSUMABLE", "Bandages and painkillers.", ItemClasses.Consumable, 3).Usable = true;
             Item<InventoryItemOwn>(ItemId.Apple, "APPLE", "CONSUMABLE", "A crisp red apple.", ItemClasses.Consumable, 10).Usable = true;
-            Item<InventoryItemOwn>(ItemId.KeyIron, "IRON KEY", "KEY", "Opens an iron lock.");
-            Item<InventoryItemOwn>(ItemId.KeyBlackIron, "BLACK IRON KEY", "KEY", "Opens a black iron lock.");
+            // A key is used up on the lock it opens (LockHotSpot uses its slot).
+            Item<InventoryItemOwn>(ItemId.KeyIron, "IRON KEY", "KEY", "Opens an iron lock.").Usable = true;
+            Item<InventoryItemOwn>(ItemId.KeyBlackIron, "BLACK IRON KEY", "KEY", "Opens a black iron lock.").Usable = true;
             Item<InventoryItemOwn>(ItemId.BatteryLarge, "LARGE BATTERY", "POWER", "Powers a machine.");
             Item<InventoryItemOwn>(ItemId.GasCanister, "GAS CANISTER", "OBJECT", "Heavy and flammable.");
             Item<InventoryItemOwn>(ItemId.WineBottle, "WINE BOTTLE", "OBJECT", "A dusty bottle of red wine.");
