@@ -5,6 +5,7 @@ using MoreMountains.InventoryEngine;
 using MoreMountains.TopDownEngine;
 using Start;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 using Slot = Start.HotSpotRow.Slot;
 
@@ -111,7 +112,7 @@ namespace Tests
 
             run.Do("press MultipleActionMenu.ActivatePositive", "wait 0.2");
             Assert.Contains("main state: SelectItemMenu", run.Do("state"));
-            Assert.Equal("BatteryLargeIcon", run.Visible("SelectItem4").transform.Find("Icon").GetComponent<UnityEngine.UI.Image>().sprite.name);
+            Assert.Equal("BatteryLargeIcon", run.Visible("SelectItem4").transform.Find("Icon").GetComponent<Image>().sprite.name);
             run.Do("press SelectItemMenu.CloseView", "wait 0.2");
             Assert.Contains("main state: MultipleAction", run.Do("state"));
 
@@ -298,6 +299,55 @@ namespace Tests
             run.Do("press Interact", "wait 0.3", "press MultipleActionMenu.ActivatePositive", "wait 1");
             Assert.Equal(Weapon.WeaponStates.WeaponIdle, gun.WeaponState.CurrentState);
             Assert.Equal(HotSpotStateId.Deactivated, Spot(Slot.Turret).CurrentState);
+            run.AssertNoExceptions();
+        }
+
+        [Fact]
+        public void InteractTapActsOnReleaseWhileAHoldOnlyFillsTheMeterOfAMovableHotSpot()
+        {
+            using GameRun run = new GameRun();
+            Image meter = Object.FindFirstObjectByType<HoldInteractIndicator>().circleFill;
+
+            run.Do(HotSpotRow.WalkTo(Slot.Apple), "hold Interact 0.5");
+            Assert.True(Spot(Slot.Apple).gameObject.activeSelf);
+            Assert.DoesNotContain("Apple", Trotter);
+            run.Do("press Interact");
+            Assert.EndsWith("Applex1", Trotter);
+
+            run.Do("move 1 0 10", "down Interact", "wait 0.45");
+            Assert.InRange(meter.fillAmount, 0.3f, 0.7f);
+            Assert.True(meter.transform.parent.gameObject.activeSelf);
+            run.Do("up Interact", "wait 1");
+            Assert.False(meter.transform.parent.gameObject.activeSelf);
+            Assert.Contains("main state: Playing", run.Do("state"));
+            run.AssertNoExceptions();
+        }
+
+        [Fact]
+        public void RequestsAHotSpotCannotServeAreRefused()
+        {
+            using GameRun run = new GameRun();
+
+            // A loot window asked to close while its cupboard is still opening stays open.
+            run.Do(HotSpotRow.WalkTo(Slot.Cupboard), "press Interact", "press LootView.CloseLootView", "wait 0.6");
+            Assert.Contains("main state: LootMenu", run.Do("state"));
+            run.Do("press LootView.CloseLootView", "wait 0.6");
+            Assert.Contains("main state: Playing", run.Do("state"));
+            Assert.Equal(3, State.HotSpotStates["26"].ItemPileInContainers.Count);
+
+            // A switch on its way on ignores a second toggle.
+            HotSpot generator = Spot(Slot.Generator);
+            run.Do("move -1 0 1", "press Interact", "wait 0.3", "click ToggleActivatedMenuItem", "press Interact", "wait 0.1", "click ToggleActivatedMenuItem");
+            Assert.Contains("main state: MultipleAction", run.Do("state"));
+            run.Do("wait 0.5");
+            Assert.Equal(HotSpotStateId.Activated, generator.CurrentState);
+
+            // Without its key the padlock stays on.
+            run.Do("press MultipleActionMenu.CloseView", "press PlayerControls.OpenInventory", "wait 0.5", "drag TrotterSlot3 DropArea", "wait 0.5", "press Inventory.CloseInventory", "wait 1");
+            Assert.Contains("YouHave: \"You have: 0\"", run.Do("move 1 0 3", "press Interact", "wait 0.3", "screen"));
+            run.Do("press MultipleActionMenu.ActivatePositive", "wait 1");
+            Assert.Contains("main state: MultipleAction", run.Do("state"));
+            Assert.False(Spot(Slot.Door).HotspotEnabled);
             run.AssertNoExceptions();
         }
     }
