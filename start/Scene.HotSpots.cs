@@ -1,4 +1,4 @@
-// The level's hotspots: one of each kind the hotspot jobs use, in a row in front of the player, with the main
+// The level's hotspots: one of each kind the hotspot jobs use, in a row beside the player's path, with the main
 // states and the UI their menus open (the multiple-action menu, the select-item carousel, the loot window).
 using System.Collections.Generic;
 using MoreMountains.Feedbacks;
@@ -38,9 +38,11 @@ namespace Start
             {
                 Make.Object("ResourceHandler").AddComponent<ResourceHandler>();
             }
-            BuildMultipleActionMenu();
-            BuildSelectItemMenu();
-            BuildLootView();
+            // The menus go under the stage screens and the fader, as drawn in the level.
+            int under = canvas.Find("DemoMenu").GetSiblingIndex();
+            BuildMultipleActionMenu().SetSiblingIndex(under);
+            BuildSelectItemMenu().SetSiblingIndex(under);
+            BuildLootView().SetSiblingIndex(under);
             BuildSimpleHotSpots();
             BuildContainers();
             BuildDoors();
@@ -49,13 +51,13 @@ namespace Start
 
         // ---- UI ---------------------------------------------------------------------------------------------------
 
-        private void BuildMultipleActionMenu()
+        private Transform BuildMultipleActionMenu()
         {
             GameObject menu = Make.Ui("MultipleActionMenu", canvas, default, new Vector2(ScreenWidth, ScreenHeight));
             GameObject view = Make.Image("MultipleActionMenuView", menu.transform, default, new Vector2(420, 360)).gameObject;
             view.AddComponent<CanvasGroup>();
             view.AddComponent<ToggleGroup>();
-            TextMeshProUGUI title = Make.Text("HotSpotName", view.transform, "", new Vector2(0, 150), new Vector2(400, 40));
+            TextMeshProUGUI title = Make.Text("MenuTitle", view.transform, "", new Vector2(0, 150), new Vector2(400, 40));
             GameObject items = Make.Ui("MenuItems", view.transform, new Vector2(0, -20), new Vector2(400, 300));
             GridLayoutGroup grid = items.AddComponent<GridLayoutGroup>();
             grid.cellSize = new Vector2(400, 70);
@@ -66,10 +68,11 @@ namespace Start
                 .Set("showMenuPlayer", Make.Feedback("ShowMenuFeedback", menu.transform, 0.2f))
                 .Set("hideMenuPlayer", Make.Feedback("HideMenuFeedback", menu.transform, 0.2f))
                 .Set("navigatePlayer", Make.Feedback("NavigateFeedback", menu.transform));
+            return menu.transform;
         }
 
         /// <summary>The item carousel: seven slots, the fourth in the middle.</summary>
-        private void BuildSelectItemMenu()
+        private Transform BuildSelectItemMenu()
         {
             GameObject menu = Make.Ui("SelectItemMenu", canvas, default, new Vector2(ScreenWidth, ScreenHeight));
             GameObject view = Make.Ui("SelectItemView", menu.transform, default, new Vector2(700, 100));
@@ -86,10 +89,11 @@ namespace Start
                 slot.AddComponent<SelectItemMenuItem>().Set("itemImage", icon).Set("stateText", Make.Text("State", slot.transform));
             }
             menu.AddComponent<SelectItemMenuHandler>().Set("groupOfItems", grid);
+            return menu.transform;
         }
 
         /// <summary>The loot window: a title and five slots in a row, each an icon, a name and a count.</summary>
-        private void BuildLootView()
+        private Transform BuildLootView()
         {
             GameObject loot = Make.Ui("LootView", canvas, default, new Vector2(ScreenWidth, ScreenHeight));
             GameObject window = Make.Image("LootWindow", loot.transform, default, new Vector2(620, 200)).gameObject;
@@ -115,6 +119,7 @@ namespace Start
                 .Set("navigatePlayer", Make.Feedback("NavigateLootFeedback", loot.transform))
                 .Set("takeItemPlayer", Make.Feedback("TakeItemFeedback", loot.transform))
                 .Set("cannotTakeItemPlayer", Make.Feedback("CannotTakeItemFeedback", loot.transform));
+            return loot.transform;
         }
 
         // ---- The hotspots --------------------------------------------------------------------------------------------
