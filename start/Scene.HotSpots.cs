@@ -136,7 +136,7 @@ namespace Start
             change.toState = HotSpotStateId.IsOpening;
             crate.gameObject.AddComponent<SpawnLootHotSpotAction>().lootItems = new List<InventoryItem> { Resources.Load<InventoryItem>("OwnInventoryItems/" + ItemId.Apple) };
 
-            Item(Spot<HotSpot>(HotSpotRow.Slot.Apple, "Apple", new Vector3(0.3f, 0.3f, 0.3f)), ItemId.Apple, ItemMode.Normal);
+            Item(Spot<HotSpot>(HotSpotRow.Slot.Apple, "Apple", new Vector3(0.3f, 0.3f, 0.3f)), ItemId.Apple, ItemMode.Normal, typeof(PickableHotSpotAction));
         }
 
         /// <summary>H5/H6/H7: a loot cupboard, a chest with its own inventory, a backpack.</summary>
@@ -198,15 +198,13 @@ namespace Start
             triggerBox.size = new Vector3(2f, 2f, 1f);
             triggerBox.isTrigger = true;
             trigger.AddComponent<HotSpotPlayerColliderObject>().hotSpot = door;
-            GameObject cover = Make.Object("DoorCover", frame.transform, new Vector3(0f, 1.5f, 4f));
-            cover.AddComponent<MeshRenderer>();
-            cover.AddComponent<CoverObject>().coverId = "DoorCover";
+            Cover("DoorCover", frame.transform, new Vector3(0f, 1.5f, 4f));
 
             LockHotSpot padlock = Make.Object("Padlock", frame.transform, new Vector3(0f, 1f, -0.15f)).AddComponent<LockHotSpot>();
             HotSpotBase(padlock, "Padlock", "");
             padlock.gameObject.AddComponent<BoxCollider>().size = new Vector3(0.2f, 0.3f, 0.1f);
             padlock.Set("lockableWithItem", ItemId.KeyIron).Set("unlockFeedback", Make.Feedback("UnlockFeedback", padlock.transform, 0.5f));
-            Item(padlock, ItemId.LockIron, ItemMode.NormalKinematic);
+            Item(padlock, ItemId.LockIron, ItemMode.NormalKinematic, typeof(PickableHotSpotAction));
             Use<UseItemWithHotSpotUseAction>(padlock);
             door.ignoreDoorCollidingWith = new List<GameObject> { padlock.gameObject };
 
@@ -226,6 +224,7 @@ namespace Start
             State(door, HotSpotStateId.Locked);
             door.lockedFeedback = Make.Feedback("LockedFeedback", door.transform, 0.3f);
             door.coverIdToRemoveOnOpen = name + "Cover";
+            Cover(door.coverIdToRemoveOnOpen, door.transform, new Vector3(0f, 0.5f, 4f));
             GameObject leaf = Make.Object("Leaf", door.transform);
             Activate(states[HotSpotStateId.IsOpening], HotSpotStateActionType.OnEnterFeedbackComplete, leaf, false);
             Activate(states[HotSpotStateId.IsClosing], HotSpotStateActionType.OnEnter, leaf, true);
@@ -247,6 +246,7 @@ namespace Start
             Activate(states[HotSpotStateId.Activating], HotSpotStateActionType.OnEnter, lamp, true);
             Activate(states[HotSpotStateId.Deactivating], HotSpotStateActionType.OnEnter, lamp, false);
             StateAction<RemoveCoverObjectHotSpotStateAction>(states[HotSpotStateId.Activated], HotSpotStateActionType.OnEnter).coverIdToRemoveOnOpen = "GeneratorCover";
+            Cover("GeneratorCover", generator.transform, new Vector3(0f, 0.5f, 4f));
 
             GramophoneHotSpot gramophone = Spot<GramophoneHotSpot>(HotSpotRow.Slot.Gramophone, "Gramophone", new Vector3(0.8f, 1f, 0.8f), "Gramophone");
             states = ToggleStates(gramophone);
@@ -289,14 +289,23 @@ namespace Start
             return spot.Set("hotSpotId", id).Set("overriddenHotSpotName", name).Set("multipleUseActions", new List<HotSpotUseAction>());
         }
 
-        /// <summary>Makes the hotspot an item of that kind: an ItemObject, a rigidbody and the action that picks it up.</summary>
+        /// <summary>Makes the hotspot an item of that kind; one that can be picked up gets a body and the action that takes it.</summary>
         private static void Item(HotSpot spot, ItemId id, ItemMode mode, System.Type pickAction = null)
         {
             ItemObject item = spot.gameObject.AddComponent<ItemObject>();
             item.itemId = id;
             item.startItemMode = mode;
-            if (spot.GetComponent<Rigidbody>() == null) spot.gameObject.AddComponent<Rigidbody>();
-            if (id != ItemId.Chest5x5) spot.gameObject.AddComponent(pickAction ?? typeof(PickableHotSpotAction));
+            if (pickAction == null) return;
+            spot.gameObject.AddComponent<Rigidbody>();
+            spot.gameObject.AddComponent(pickAction);
+        }
+
+        /// <summary>Scenery hiding what lies behind a door or a device until it is faded out.</summary>
+        private static void Cover(string id, Transform parent, Vector3 position)
+        {
+            GameObject cover = Make.Object(id, parent, position);
+            cover.AddComponent<MeshRenderer>();
+            cover.AddComponent<CoverObject>().coverId = id;
         }
 
         private static T Use<T>(HotSpot spot) where T : HotSpotUseAction

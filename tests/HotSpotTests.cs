@@ -218,13 +218,18 @@ namespace Tests
             Assert.False(padlock.GetComponent<Rigidbody>().isKinematic);
             Assert.Contains("HotSpotName: \"Door\"", run.Do("screen"));
 
+            int opened = 0, closed = 0;
+            door.onOpenEndFeedback.Events.OnComplete.AddListener(() => opened++);
+            door.onCloseEndFeedback.Events.OnComplete.AddListener(() => closed++);
             run.Do("press Interact", "wait 1.5");
             Assert.Equal("DoorCover", covers.Single().CoverId);
             Assert.Equal(270f, door.doorRB.transform.localEulerAngles.y, 1);
             Assert.True(door.doorRB.isKinematic);
+            Assert.Equal((1, 0), (opened, closed));
             run.Do("press Interact", "wait 1.5");
             Assert.Equal(0f, door.doorRB.transform.localEulerAngles.y, 1);
             Assert.True(door.doorRB.isKinematic);
+            Assert.Equal((1, 1), (opened, closed));
             run.AssertNoExceptions();
         }
 
