@@ -13,17 +13,18 @@ using ZenbeNia.ComponentObject;
 namespace Start
 {
     /// <summary>
-    /// The hotspots stand in a row beside the player's path to the right (z = 1.5), one a slot, 6 units apart from
-    /// x = 3: walking right (move 1 0) for 0.25 s brings the player beside slot 0, each further second to the next.
+    /// The hotspots stand in a row (z = -1.5) beside a path 3 units south of the start (z = -3), one a slot, 6 units
+    /// apart from x = 3: stepping onto the path (move 0 -1 0.5) and walking right (move 1 0) for 0.25 s brings the
+    /// player beside slot 0, each further second to the next.
     /// </summary>
     public static class HotSpotRow
     {
         public enum Slot { SupplyCrate, Apple, Backpack, Generator, Cupboard, Chest, Door, SlideDoor, LockedSlideDoor, AlienChest, Gramophone, Turret }
 
-        public static Vector3 Position(Slot slot) => new Vector3(3f + (int)slot * 6f, 0f, 1.5f);
+        public static Vector3 Position(Slot slot) => new Vector3(3f + (int)slot * 6f, 0f, -1.5f);
 
-        /// <summary>The typed command that walks the player from the start to the slot.</summary>
-        public static string WalkTo(Slot slot) => "move 1 0 " + (0.25f + (int)slot).ToString(System.Globalization.CultureInfo.InvariantCulture);
+        /// <summary>The typed commands that walk the player from the start to the slot.</summary>
+        public static string[] WalkTo(Slot slot) => new[] { "move 0 -1 0.5", "move 1 0 " + (0.25f + (int)slot).ToString(System.Globalization.CultureInfo.InvariantCulture) };
     }
 
     internal partial class SceneBuilder

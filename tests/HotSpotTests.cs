@@ -33,7 +33,7 @@ namespace Tests
         }
 
         /// <summary>Walks to the slot and opens the hotspot's menu.</summary>
-        private static string OpenMenu(GameRun run, Slot slot) => run.Do(HotSpotRow.WalkTo(slot), "press Interact", "wait 0.3", "screen");
+        private static string OpenMenu(GameRun run, Slot slot) => run.Do(HotSpotRow.WalkTo(slot).Concat(new[] { "press Interact", "wait 0.3", "screen" }).ToArray());
 
         [Fact]
         public void H1_HotSpotNearInFrontIsPickedOutlinedAndNamedUntilLeftBehind()
@@ -59,7 +59,8 @@ namespace Tests
             using GameRun run = new GameRun();
             HotSpot crate = Spot(Slot.SupplyCrate);
 
-            run.Do(HotSpotRow.WalkTo(Slot.SupplyCrate), "press Interact");
+            run.Do(HotSpotRow.WalkTo(Slot.SupplyCrate));
+            run.Do("press Interact");
             Assert.True(Feedback(crate, "OpenFeedback").IsPlaying);
             Assert.Equal(HotSpotStateId.IsOpening, crate.CurrentState);
             run.Do("wait 0.6");
@@ -130,7 +131,8 @@ namespace Tests
             using GameRun run = new GameRun();
             HotSpot cupboard = Spot(Slot.Cupboard);
 
-            run.Do(HotSpotRow.WalkTo(Slot.Cupboard), "press Interact", "wait 0.2");
+            run.Do(HotSpotRow.WalkTo(Slot.Cupboard));
+            run.Do("press Interact", "wait 0.2");
             Assert.Null(run.Visible("LootWindow"));
             string window = run.Do("wait 0.3", "screen");
             Assert.Contains("LootTitle: \"- Cupboard -\"", window);
@@ -180,7 +182,7 @@ namespace Tests
             Transform models = GameCommon.Instance.PlayerCharacter.CharacterModel.transform;
             GameObject model2x5 = models.Find("Backpack2x5Model").gameObject, model3x5 = models.Find("Backpack3x5Model").gameObject;
 
-            run.Do("move -1 0 0.4", "press Interact", "wait 0.3");
+            run.Do("move -1 0 0.4", "press Interact", "wait 0.3", "move 0 -1 0.5");
             Assert.Equal(ItemId.Backpack2x5, State.CurrentBackpackType);
             Assert.True(model2x5.activeSelf);
             run.Do("press PlayerControls.OpenInventory", "wait 1", "key LeftShift down", "click TrotterSlot2", "key LeftShift up", "press Inventory.CloseInventory", "wait 1");
@@ -241,7 +243,8 @@ namespace Tests
             HotSpot door = Spot(Slot.SlideDoor);
             GameObject leaf = door.transform.Find("Leaf").gameObject;
 
-            run.Do(HotSpotRow.WalkTo(Slot.SlideDoor), "press Interact");
+            run.Do(HotSpotRow.WalkTo(Slot.SlideDoor));
+            run.Do("press Interact");
             Assert.Equal(HotSpotStateId.IsOpening, door.CurrentState);
             Assert.Equal("SlideDoorCover", covers.Single().CoverId);
             run.Do("wait 0.6");
@@ -313,7 +316,8 @@ namespace Tests
             using GameRun run = new GameRun();
             Image meter = Object.FindFirstObjectByType<HoldInteractIndicator>().circleFill;
 
-            run.Do(HotSpotRow.WalkTo(Slot.Apple), "hold Interact 0.5");
+            run.Do(HotSpotRow.WalkTo(Slot.Apple));
+            run.Do("hold Interact 0.5");
             Assert.True(Spot(Slot.Apple).gameObject.activeSelf);
             Assert.DoesNotContain("Apple", Trotter);
             run.Do("press Interact");
@@ -334,7 +338,8 @@ namespace Tests
             using GameRun run = new GameRun();
 
             // A loot window asked to close while its cupboard is still opening stays open.
-            run.Do(HotSpotRow.WalkTo(Slot.Cupboard), "press Interact", "press LootView.CloseLootView", "wait 0.6");
+            run.Do(HotSpotRow.WalkTo(Slot.Cupboard));
+            run.Do("press Interact", "press LootView.CloseLootView", "wait 0.6");
             Assert.Contains("main state: LootMenu", run.Do("state"));
             run.Do("press LootView.CloseLootView", "wait 0.6");
             Assert.Contains("main state: Playing", run.Do("state"));
