@@ -110,6 +110,9 @@ namespace Start
             if (backpack)
             {
                 go.AddComponent<PickUpBackpackHotSpotAction>();
+                // A backpack dropped from the inventory is carried off in the player's hands first.
+                go.AddComponent<ColliderCollector>();
+                go.AddComponent<MovableObject>();
             }
             else
             {
