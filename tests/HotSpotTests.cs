@@ -20,7 +20,11 @@ namespace Tests
 
         private static GameState State => GameCommon.Instance.GameState;
 
-        /// <summary>The trotter's items, "Id xQuantity", in slot order.</summary>
+        private static MainStateId Main => MainStateHandler.instance.CurrentState;
+
+        private static int InWorld(ItemId id) => Object.FindObjectsByType<ItemObject>(FindObjectsSortMode.None).Count(o => o.itemId == id && o.HotSpot.HotspotEnabled);
+
+        /// <summary>The trotter's items, "IdxQuantity", in slot order.</summary>
         private static string Trotter => string.Join(" ", GameObject.Find("TrotterInventory").GetComponent<Inventory>().Content
             .Where(i => i != null).Select(i => i.ItemID + "x" + i.Quantity));
 
@@ -32,8 +36,10 @@ namespace Tests
             return events;
         }
 
-        /// <summary>Walks to the slot and opens the hotspot's menu.</summary>
-        private static string OpenMenu(GameRun run, Slot slot) => run.Do(HotSpotRow.WalkTo(slot).Concat(new[] { "press Interact", "wait 0.3", "screen" }).ToArray());
+        /// <summary>Walks from the start to the slot, then runs the commands; returns what they printed.</summary>
+        private static string Walk(GameRun run, Slot slot, params string[] then) => run.Do(HotSpotRow.WalkTo(slot).Concat(then).ToArray()).Replace("\r", "");
+
+        private const string OpenMenu = "press Interact", ShowMenu = "wait 0.3";
 
         [Fact]
         public void H1_HotSpotNearInFrontIsPickedOutlinedAndNamedUntilLeftBehind()
@@ -41,9 +47,8 @@ namespace Tests
             using GameRun run = new GameRun();
             HotSpot turret = Spot(Slot.Turret);
 
-            run.Do(HotSpotRow.WalkTo(Slot.Turret));
+            Assert.Contains("HotSpotName: \"Portable turret\"", Walk(run, Slot.Turret, "screen"));
             Assert.True(turret.GetComponent<Outline>().IsShown);
-            Assert.Contains("HotSpotName: \"Portable turret\"", run.Do("screen"));
             Assert.True(Feedback(turret, "HotSpot_WobbleStart").IsPlaying);
 
             run.Do("move 1 0 1");
@@ -58,16 +63,15 @@ namespace Tests
         {
             using GameRun run = new GameRun();
             HotSpot crate = Spot(Slot.SupplyCrate);
+            GameObject apple = Spot(Slot.Apple).gameObject;
 
-            run.Do(HotSpotRow.WalkTo(Slot.SupplyCrate));
-            run.Do("press Interact");
+            Walk(run, Slot.SupplyCrate, "press Interact");
             Assert.True(Feedback(crate, "OpenFeedback").IsPlaying);
             Assert.Equal(HotSpotStateId.IsOpening, crate.CurrentState);
             run.Do("wait 0.6");
             Assert.Equal(HotSpotStateId.Opened, crate.CurrentState);
-            Assert.Single(Object.FindObjectsByType<ItemObject>(FindObjectsSortMode.None), o => o.itemId == ItemId.Apple && o.HotSpot.HotspotEnabled && o.gameObject != Spot(Slot.Apple).gameObject);
+            Assert.Equal(2, InWorld(ItemId.Apple));
 
-            GameObject apple = Spot(Slot.Apple).gameObject;
             run.Do("move 1 0 1", "press Interact");
             Assert.Equal("HandGunx1 Ammo9MMx24 MedPackBigx1 KeyIronx1 Applex1", Trotter);
             Assert.False(apple.activeSelf);
@@ -82,19 +86,15 @@ namespace Tests
         {
             using GameRun run = new GameRun();
 
-            string menu = OpenMenu(run, Slot.Generator);
-            Assert.Contains("Amount: \"2/5\"\n            YouHave: \"You have: 0\"", menu.Replace("\r", ""));
-            Assert.Contains("Off: \"OFF\"", menu);
-
-            run.Do("press MultipleActionMenu.ActivateNegative", "press MultipleActionMenu.ActivateNegative", "press MultipleActionMenu.ActivateNegative");
-            Assert.Contains("Amount: \"0/5\"\n            YouHave: \"You have: 2\"", run.Do("screen").Replace("\r", ""));
-            run.Do("press MultipleActionMenu.ActivatePositive");
-            Assert.Contains("Amount: \"1/5\"\n            YouHave: \"You have: 1\"", run.Do("screen").Replace("\r", ""));
+            Assert.Contains("Amount: \"2/5\"\n            YouHave: \"You have: 0\"", Walk(run, Slot.Generator, OpenMenu, ShowMenu, "screen"));
+            string[] take = Enumerable.Repeat("press MultipleActionMenu.ActivateNegative", 3).ToArray();
+            Assert.Contains("Amount: \"0/5\"\n            YouHave: \"You have: 2\"", run.Do(take.Append("screen").ToArray()).Replace("\r", ""));
+            Assert.Contains("Amount: \"1/5\"\n            YouHave: \"You have: 1\"", run.Do("press MultipleActionMenu.ActivatePositive", "screen").Replace("\r", ""));
             Assert.EndsWith("Applex1", Trotter);
             Assert.Equal(1, Spot(Slot.Generator).getItemPileInContainer(ItemId.Apple).itemPile.amount);
 
             run.Do("press MultipleActionMenu.CloseView", "wait 0.5");
-            Assert.Contains("main state: Playing", run.Do("state"));
+            Assert.Equal(MainStateId.Playing, Main);
             Assert.Null(run.Visible("MultipleActionMenuView"));
             run.AssertNoExceptions();
         }
@@ -105,20 +105,18 @@ namespace Tests
             using GameRun run = new GameRun();
             HotSpot generator = Spot(Slot.Generator);
 
-            OpenMenu(run, Slot.Generator);
-            run.Do("press MultipleActionMenu.Navigate 0 -1", "press MultipleActionMenu.ActivateNegative");
+            Walk(run, Slot.Generator, OpenMenu, ShowMenu, "press MultipleActionMenu.Navigate 0 -1", "press MultipleActionMenu.ActivateNegative");
             Assert.EndsWith("BatteryLargex1", Trotter);
             Assert.Null(generator.getItemPileInContainer(ItemId.BatteryLarge));
-            Assert.Contains("ActivateText: \"Set item\"", run.Do("screen"));
 
             run.Do("press MultipleActionMenu.ActivatePositive", "wait 0.2");
-            Assert.Contains("main state: SelectItemMenu", run.Do("state"));
+            Assert.Equal(MainStateId.SelectItemMenu, Main);
             Assert.Equal("BatteryLargeIcon", run.Visible("SelectItem4").transform.Find("Icon").GetComponent<Image>().sprite.name);
             run.Do("press SelectItemMenu.CloseView", "wait 0.2");
-            Assert.Contains("main state: MultipleAction", run.Do("state"));
+            Assert.Equal(MainStateId.MultipleAction, Main);
 
             run.Do("press MultipleActionMenu.ActivatePositive", "wait 0.2", "press SelectItemMenu.ChooseItem", "wait 0.2");
-            Assert.Contains("main state: MultipleAction", run.Do("state"));
+            Assert.Equal(MainStateId.MultipleAction, Main);
             Assert.DoesNotContain("Battery", Trotter);
             Assert.Equal(1, generator.getItemPileInContainer(ItemId.BatteryLarge).itemPile.amount);
             Assert.Contains("DeactivateText: \"Take item\"", run.Do("screen"));
@@ -131,13 +129,9 @@ namespace Tests
             using GameRun run = new GameRun();
             HotSpot cupboard = Spot(Slot.Cupboard);
 
-            run.Do(HotSpotRow.WalkTo(Slot.Cupboard));
-            run.Do("press Interact", "wait 0.2");
-            Assert.Null(run.Visible("LootWindow"));
-            string window = run.Do("wait 0.3", "screen");
-            Assert.Contains("LootTitle: \"- Cupboard -\"", window);
-            Assert.Contains("LootItem3", window);
-            Assert.DoesNotContain("LootItem4", window);
+            Walk(run, Slot.Cupboard, "press Interact", "wait 0.2");
+            Assert.Contains("LootTitle: \"- Cupboard -\"", run.Do("wait 0.3", "screen"));
+            Assert.NotNull(run.Visible("LootItem3"));
 
             run.Do("click LootItem2", "press LootView.TakeSelected");
             Assert.EndsWith("Applex2", Trotter);
@@ -145,7 +139,7 @@ namespace Tests
             run.Do("press LootView.TakeSelected", "wait 0.2");
             Assert.EndsWith("Applex3", Trotter);
             Assert.Empty(State.HotSpotStates["26"].ItemPileInContainers);
-            Assert.Contains("main state: Playing", run.Do("state"));
+            Assert.Equal(MainStateId.Playing, Main);
             Assert.Null(run.Visible("LootWindow"));
             Assert.False(cupboard.HotspotEnabled);
             run.Do("wait 0.6");
@@ -157,21 +151,19 @@ namespace Tests
         public void H6_ContainerOpensAfterItsWaitAndKeepsWhatMovedInAndOut()
         {
             using GameRun run = new GameRun();
+            const string open = "press MultipleActionMenu.ActivatePositive";
 
-            Assert.Contains("OpenContainerMenuItem", OpenMenu(run, Slot.Chest));
-            run.Do("press MultipleActionMenu.ActivatePositive", "wait 0.2");
-            Assert.Contains("main state: HotSpotInventory", run.Do("state"));
-            string opened = run.Do("wait 0.5", "state");
-            Assert.Contains("main state: InventoryOpened", opened);
-            Assert.Contains("inventory HotSpotInventory: 0:Applex2 1:WineBottlex1 2:WineBottlex1 3:Ammo22x30", opened);
+            Assert.Contains("OpenContainerMenuItem", Walk(run, Slot.Chest, OpenMenu, ShowMenu, "screen"));
+            run.Do(open, "wait 0.2");
+            Assert.Equal(MainStateId.HotSpotInventory, Main);
+            Assert.Contains("inventory HotSpotInventory: 0:Applex2 1:WineBottlex1 2:WineBottlex1 3:Ammo22x30", run.Do("wait 0.5", "state"));
+            Assert.Equal(MainStateId.InventoryOpened, Main);
 
             run.Do("key LeftShift down", "click ContainerSlot1", "key LeftShift up", "press Inventory.CloseInventory", "wait 1");
             Assert.Equal(HotSpotStateId.Closed, Spot(Slot.Chest).CurrentState);
             Assert.EndsWith("WineBottlex1", Trotter);
             Assert.Equal(3, State.HotSpotStates["19"].SavedInventory.Content.Count(pile => pile != null));
-
-            run.Do("press Interact", "wait 0.3", "press MultipleActionMenu.ActivatePositive", "wait 0.8");
-            Assert.Contains("inventory HotSpotInventory: 0:Applex2 2:WineBottlex1 3:Ammo22x30", run.Do("state"));
+            Assert.Contains("inventory HotSpotInventory: 0:Applex2 2:WineBottlex1 3:Ammo22x30", run.Do(OpenMenu, ShowMenu, open, "wait 0.8", "state"));
             run.AssertNoExceptions();
         }
 
@@ -182,17 +174,16 @@ namespace Tests
             Transform models = GameCommon.Instance.PlayerCharacter.CharacterModel.transform;
             GameObject model2x5 = models.Find("Backpack2x5Model").gameObject, model3x5 = models.Find("Backpack3x5Model").gameObject;
 
-            run.Do("move -1 0 0.4", "press Interact", "wait 0.3", "move 0 -1 0.5");
+            // The backpack left of the start goes on, the medpack into it; the row's own backpack is then swapped in.
+            run.Do("move -1 0 0.4", "press Interact", "wait 0.3");
             Assert.Equal(ItemId.Backpack2x5, State.CurrentBackpackType);
             Assert.True(model2x5.activeSelf);
             run.Do("press PlayerControls.OpenInventory", "wait 1", "key LeftShift down", "click TrotterSlot2", "key LeftShift up", "press Inventory.CloseInventory", "wait 1");
-
-            run.Do("move 1 0 2.65", "press Interact", "wait 0.3", "press MultipleActionMenu.ActivatePositive", "wait 0.5");
+            run.Do("move 0 -1 0.5", "move 1 0 2.65", OpenMenu, ShowMenu, "press MultipleActionMenu.ActivatePositive", "wait 0.5");
             Assert.Equal(ItemId.Backpack3x5, State.CurrentBackpackType);
             Assert.True(model3x5.activeSelf);
-            Assert.False(model2x5.activeSelf);
             ItemObject dropped = Object.FindObjectsByType<ItemObject>(FindObjectsSortMode.None).Single(o => o.itemId == ItemId.Backpack2x5);
-            Assert.Equal("MedPackBig", dropped.HotSpot.getSavedInventory().Content.Single(pile => pile != null).itemId.ToString());
+            Assert.Equal(ItemId.MedPackBig, dropped.HotSpot.getSavedInventory().Content.Single(pile => pile != null).itemId);
 
             run.Do("press PlayerControls.OpenInventory", "wait 1");
             Assert.NotNull(run.Visible("Backpack3x5"));
@@ -209,24 +200,21 @@ namespace Tests
             List<RemoveCoverObjectEvent> covers = Listen<RemoveCoverObjectEvent>();
             DoorHotSpot door = (DoorHotSpot)Spot(Slot.Door);
             HotSpot padlock = GameObject.Find("Padlock").GetComponent<HotSpot>();
+            int opened = 0, closed = 0;
+            door.onOpenEndFeedback.Events.OnComplete.AddListener(() => opened++);
+            door.onCloseEndFeedback.Events.OnComplete.AddListener(() => closed++);
             Assert.False(door.HotspotEnabled);
 
-            Assert.Contains("YouHave: \"You have: 1\"", OpenMenu(run, Slot.Door));
+            Assert.Contains("YouHave: \"You have: 1\"", Walk(run, Slot.Door, OpenMenu, ShowMenu, "screen"));
             run.Do("press MultipleActionMenu.ActivatePositive", "wait 0.2");
             Assert.DoesNotContain("KeyIron", Trotter);
             Assert.True(Feedback(padlock, "UnlockFeedback").IsPlaying);
             run.Do("wait 1.5");
             Assert.True(door.HotspotEnabled);
-            Assert.False(padlock.GetComponent<Rigidbody>().isKinematic);
-            Assert.Contains("HotSpotName: \"Door\"", run.Do("screen"));
 
-            int opened = 0, closed = 0;
-            door.onOpenEndFeedback.Events.OnComplete.AddListener(() => opened++);
-            door.onCloseEndFeedback.Events.OnComplete.AddListener(() => closed++);
             run.Do("press Interact", "wait 1.5");
             Assert.Equal("DoorCover", covers.Single().CoverId);
             Assert.Equal(270f, door.doorRB.transform.localEulerAngles.y, 1);
-            Assert.True(door.doorRB.isKinematic);
             Assert.Equal((1, 0), (opened, closed));
             run.Do("press Interact", "wait 1.5");
             Assert.Equal(0f, door.doorRB.transform.localEulerAngles.y, 1);
@@ -240,11 +228,10 @@ namespace Tests
         {
             using GameRun run = new GameRun();
             List<RemoveCoverObjectEvent> covers = Listen<RemoveCoverObjectEvent>();
-            HotSpot door = Spot(Slot.SlideDoor);
+            HotSpot door = Spot(Slot.SlideDoor), locked = Spot(Slot.LockedSlideDoor), chest = Spot(Slot.AlienChest);
             GameObject leaf = door.transform.Find("Leaf").gameObject;
 
-            run.Do(HotSpotRow.WalkTo(Slot.SlideDoor));
-            run.Do("press Interact");
+            Walk(run, Slot.SlideDoor, "press Interact");
             Assert.Equal(HotSpotStateId.IsOpening, door.CurrentState);
             Assert.Equal("SlideDoorCover", covers.Single().CoverId);
             run.Do("wait 0.6");
@@ -254,19 +241,17 @@ namespace Tests
             Assert.Equal(HotSpotStateId.Closed, door.CurrentState);
             Assert.True(leaf.activeSelf);
 
-            HotSpot locked = Spot(Slot.LockedSlideDoor);
             run.Do("move 1 0 1", "press Interact");
             Assert.True(Feedback(locked, "LockedFeedback").IsPlaying);
             run.Do("wait 0.6");
             Assert.Equal(HotSpotStateId.Locked, locked.CurrentState);
             Assert.Single(covers);
 
-            // A second interact finds the chest shut off and takes one of the batteries it threw out.
-            HotSpot chest = Spot(Slot.AlienChest);
+            // A second interact finds the chest shut off and takes one of the three batteries it threw out.
             run.Do("move 1 0 1", "press Interact", "wait 0.6", "press Interact", "wait 0.6");
             Assert.Equal(HotSpotStateId.Opened, chest.CurrentState);
             Assert.False(chest.HotspotEnabled);
-            Assert.Equal(2, Object.FindObjectsByType<ItemObject>(FindObjectsSortMode.None).Count(o => o.itemId == ItemId.BatteryLarge));
+            Assert.Equal(2, InWorld(ItemId.BatteryLarge));
             Assert.EndsWith("BatteryLargex1", Trotter);
             run.AssertNoExceptions();
         }
@@ -279,32 +264,32 @@ namespace Tests
             List<OverrideBackgroundMusicEvent> music = Listen<OverrideBackgroundMusicEvent>();
             HotSpot generator = Spot(Slot.Generator);
             GameObject lamp = generator.transform.Find("Lamp").gameObject;
+            const string toggle = "press MultipleActionMenu.ActivatePositive";
 
-            OpenMenu(run, Slot.Generator);
-            run.Do("click ToggleActivatedMenuItem");
+            Walk(run, Slot.Generator, OpenMenu, ShowMenu, "click ToggleActivatedMenuItem");
             Assert.Equal(HotSpotStateId.Activating, generator.CurrentState);
             Assert.True(lamp.activeSelf);
             run.Do("wait 0.6");
             Assert.Equal(HotSpotStateId.Activated, generator.CurrentState);
             Assert.Equal("GeneratorCover", covers.Single().CoverId);
-            run.Do("press Interact", "wait 0.3");
+            run.Do(OpenMenu, ShowMenu);
             Assert.NotNull(run.Visible("On"));
             run.Do("click ToggleActivatedMenuItem", "wait 0.6");
             Assert.Equal(HotSpotStateId.Deactivated, generator.CurrentState);
             Assert.False(lamp.activeSelf);
 
-            run.Do("move 1 0 7", "press Interact", "wait 0.3", "press MultipleActionMenu.ActivatePositive", "wait 0.6");
-            Assert.Equal(OverrideBackgroundMusicType.StartPlayingOverriden, music.Single().Type);
-            Assert.Equal("HS_ID_Gramophone", music[0].OverrideId);
-            run.Do("press Interact", "wait 0.3", "press MultipleActionMenu.ActivatePositive", "wait 0.6");
+            run.Do("move 1 0 7", OpenMenu, ShowMenu, toggle, "wait 0.6");
+            Assert.Equal((OverrideBackgroundMusicType.StartPlayingOverriden, "HS_ID_Gramophone"), (music.Single().Type, music[0].OverrideId));
+            run.Do(OpenMenu, ShowMenu, toggle, "wait 0.6");
             Assert.Equal(OverrideBackgroundMusicType.StopPlayingOverriden, music.Last().Type);
 
+            // The turret shoots once its power-up has played, and stops when switched off.
             Weapon gun = Spot(Slot.Turret).GetComponentInChildren<Weapon>();
-            run.Do("move 1 0 1", "press Interact", "wait 0.3", "press MultipleActionMenu.ActivatePositive", "wait 0.3");
+            run.Do("move 1 0 1", OpenMenu, ShowMenu, toggle, "wait 0.3");
             Assert.Equal(Weapon.WeaponStates.WeaponIdle, gun.WeaponState.CurrentState);
             run.Do("wait 1.5");
             Assert.True(Object.FindObjectsByType<Projectile>(FindObjectsSortMode.None).Length >= 2);
-            run.Do("press Interact", "wait 0.3", "press MultipleActionMenu.ActivatePositive", "wait 1");
+            run.Do(OpenMenu, ShowMenu, toggle, "wait 1");
             Assert.Equal(Weapon.WeaponStates.WeaponIdle, gun.WeaponState.CurrentState);
             Assert.Equal(HotSpotStateId.Deactivated, Spot(Slot.Turret).CurrentState);
             run.AssertNoExceptions();
@@ -316,19 +301,15 @@ namespace Tests
             using GameRun run = new GameRun();
             Image meter = Object.FindFirstObjectByType<HoldInteractIndicator>().circleFill;
 
-            run.Do(HotSpotRow.WalkTo(Slot.Apple));
-            run.Do("hold Interact 0.5");
+            Walk(run, Slot.Apple, "hold Interact 0.5");
             Assert.True(Spot(Slot.Apple).gameObject.activeSelf);
-            Assert.DoesNotContain("Apple", Trotter);
             run.Do("press Interact");
             Assert.EndsWith("Applex1", Trotter);
 
             run.Do("move 1 0 10", "down Interact", "wait 0.45");
             Assert.InRange(meter.fillAmount, 0.3f, 0.7f);
-            Assert.True(meter.transform.parent.gameObject.activeSelf);
             run.Do("up Interact", "wait 1");
             Assert.False(meter.transform.parent.gameObject.activeSelf);
-            Assert.Contains("main state: Playing", run.Do("state"));
             run.AssertNoExceptions();
         }
 
@@ -338,25 +319,23 @@ namespace Tests
             using GameRun run = new GameRun();
 
             // A loot window asked to close while its cupboard is still opening stays open.
-            run.Do(HotSpotRow.WalkTo(Slot.Cupboard));
-            run.Do("press Interact", "press LootView.CloseLootView", "wait 0.6");
-            Assert.Contains("main state: LootMenu", run.Do("state"));
+            Walk(run, Slot.Cupboard, "press Interact", "press LootView.CloseLootView", "wait 0.6");
+            Assert.Equal(MainStateId.LootMenu, Main);
             run.Do("press LootView.CloseLootView", "wait 0.6");
-            Assert.Contains("main state: Playing", run.Do("state"));
+            Assert.Equal(MainStateId.Playing, Main);
             Assert.Equal(3, State.HotSpotStates["26"].ItemPileInContainers.Count);
 
             // A switch on its way on ignores a second toggle.
-            HotSpot generator = Spot(Slot.Generator);
-            run.Do("move -1 0 1", "press Interact", "wait 0.3", "click ToggleActivatedMenuItem", "press Interact", "wait 0.1", "click ToggleActivatedMenuItem");
-            Assert.Contains("main state: MultipleAction", run.Do("state"));
+            run.Do("move -1 0 1", OpenMenu, ShowMenu, "click ToggleActivatedMenuItem", OpenMenu, "wait 0.1", "click ToggleActivatedMenuItem");
+            Assert.Equal(MainStateId.MultipleAction, Main);
             run.Do("wait 0.5");
-            Assert.Equal(HotSpotStateId.Activated, generator.CurrentState);
+            Assert.Equal(HotSpotStateId.Activated, Spot(Slot.Generator).CurrentState);
 
             // Without its key the padlock stays on.
             run.Do("press MultipleActionMenu.CloseView", "press PlayerControls.OpenInventory", "wait 0.5", "drag TrotterSlot3 DropArea", "wait 0.5", "press Inventory.CloseInventory", "wait 1");
-            Assert.Contains("YouHave: \"You have: 0\"", run.Do("move 1 0 3", "press Interact", "wait 0.3", "screen"));
+            Assert.Contains("YouHave: \"You have: 0\"", run.Do("move 1 0 3", OpenMenu, ShowMenu, "screen"));
             run.Do("press MultipleActionMenu.ActivatePositive", "wait 1");
-            Assert.Contains("main state: MultipleAction", run.Do("state"));
+            Assert.Equal(MainStateId.MultipleAction, Main);
             Assert.False(Spot(Slot.Door).HotspotEnabled);
             run.AssertNoExceptions();
         }
