@@ -12,6 +12,7 @@ namespace Start
             using (EngineLoop.Assets())
             {
                 RegisterItems();
+                RegisterHotSpotAssets();
                 RegisterCombat();
             }
         }
