@@ -14,6 +14,9 @@ namespace Start
 {
     internal partial class SceneBuilder
     {
+        /// <summary>The layer of the player's auto-aim sensor, which meets only enemies.</summary>
+        private const int AutoAimLayer = 14;
+
         /// <summary>What an enemy's touch takes from the player: 100 shows "38/100" after one touch.</summary>
         private const float EnemyTouchDamage = 62.4f;
 
@@ -21,6 +24,14 @@ namespace Start
         {
             Make.Object("StartsToMoveObject", GameObject.Find("MainStateHandler").transform).AddComponent<StartsToMoveObjectState>();
             player.GetComponent<CharacterMoveObjectInWorldAbility>().equippedWhileMoving = Assets.CarryHands;
+            // The layer collision settings: the auto-aim sensor (12 units around the player) meets only enemies, so a
+            // carried object does not count it as something in the way.
+            LayerMask.DefineLayer(AutoAimLayer, "AutoAim");
+            player.transform.Find("AutoAimColliderCollector").gameObject.layer = AutoAimLayer;
+            for (int layer = 0; layer < 32; layer++)
+            {
+                Physics.IgnoreLayerCollision(AutoAimLayer, layer, layer != LayerMask.NameToLayer("Enemies"));
+            }
             BuildCrate(new Vector3(0f, 0f, 6f));
             BuildBarrel("Barrel", new Vector3(-2.5f, 0f, 6f));
             BuildBarrel("Barrel2", new Vector3(-4.5f, 0f, 6.5f));

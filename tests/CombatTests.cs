@@ -147,6 +147,35 @@ namespace Tests
         }
 
         [Fact]
+        public void H10_HeldInteractCarriesTheBackpackWhichDropsOnlyWhereItFitsAndTheGunComesBackLoaded()
+        {
+            using GameRun run = Armed();
+            int dropped = 0;
+            ZenbeNia.Events.instance.AddListener<DroppedMovingObjectEvent>(e => dropped++);
+            run.Do("press Shoot", "wait 0.3", "move -1 0 0.4", "down Interact", "wait 0.5");
+            Assert.InRange(Object.FindFirstObjectByType<HoldInteractIndicator>().circleFill.fillAmount, 0.2f, 0.8f);
+
+            run.Do("wait 1", "up Interact");
+            Transform backpack = GameObject.Find("BackpackOnFloor").transform;
+            Assert.Equal("MoveObjectParent", backpack.parent.name);
+            Assert.Equal(CameraModeId.MovingObject, CameraManager.Instance.CameraModeId);
+            Assert.Equal("CarryHands", GameCommon.Instance.PlayerCharacter.getCurrentWeapon().WeaponName);
+
+            // Held inside the crate, it stays in the hands.
+            run.Do("move 1 0 0.42", "move 0 1 0.52", "press Shoot", "wait 0.3");
+            Assert.Equal("MoveObjectParent", backpack.parent.name);
+            Assert.Equal(0, dropped);
+
+            run.Do("move 0 -1 0.52", "press Shoot", "wait 1.5");
+            Assert.Null(backpack.parent);
+            Assert.Equal(0.15f, backpack.position.y, 1);
+            Assert.Equal(1, dropped);
+            Assert.Equal(CameraModeId.Action, CameraManager.Instance.CameraModeId);
+            Assert.Equal("11/12", Text(run, "AmmoLeftInMag"));
+            run.AssertNoExceptions();
+        }
+
+        [Fact]
         public void H11_PlaceableMachineShowsAGhostThatFollowsAndShootPlacesACopyTakenFromTheInventory()
         {
             using GameRun run = new GameRun();

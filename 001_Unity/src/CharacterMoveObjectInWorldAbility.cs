@@ -111,6 +111,7 @@ public class CharacterMoveObjectInWorldAbility : CharacterAbility
         Vector3 forward = MMSingleton<CameraManager>.Instance.MainCamera.transform.forward;
         // Flattened so hold height does not depend on camera pitch.
         forward.y = 0;
+        forward.Normalize();
         Vector3 holdOffset = objectToMove.holdPositionOffset;
         if(objectToMove.holdPositionOffset != Vector3.zero)
         {

@@ -149,6 +149,15 @@ namespace UnityEngine
             PhysicsWorld.SetIgnored(collider1, collider2, ignore);
         }
 
+        /// <summary>
+        /// Host-facing: colliders on the two layers stop touching and triggering each other (or start again with
+        /// ignore false), as the project's layer collision settings would say; queries still see them.
+        /// </summary>
+        public static void IgnoreLayerCollision(int layer1, int layer2, bool ignore = true)
+        {
+            PhysicsWorld.SetLayersIgnored(layer1, layer2, ignore);
+        }
+
         private static bool InMask(Collider c, int layerMask) => ((1 << c.gameObject.layer) & layerMask) != 0;
 
         private static List<RaycastHit> RayHits(Vector3 origin, Vector3 direction, float maxDistance, int layerMask)

@@ -49,6 +49,8 @@ namespace UnityEngine
         }
 
         private static readonly HashSet<(int, int)> ignored = new HashSet<(int, int)>();
+        /// <summary>Pairs of layers that never touch or trigger each other (the project's layer collision settings).</summary>
+        private static readonly HashSet<(int, int)> ignoredLayers = new HashSet<(int, int)>();
         /// <summary>Where each live collider was first seen, and whether it has moved since.</summary>
         private static Dictionary<Collider, (Bounds first, bool moved)> seen = new Dictionary<Collider, (Bounds, bool)>(ReferenceEqualityComparer.Instance);
         private static List<PairRecord> previous = new List<PairRecord>();
@@ -65,6 +67,7 @@ namespace UnityEngine
         private static void Forget()
         {
             ignored.Clear();
+            ignoredLayers.Clear();
             seen.Clear();
             previous.Clear();
             registered.Clear();
@@ -81,6 +84,12 @@ namespace UnityEngine
             if (ReferenceEquals(a, null) || ReferenceEquals(b, null)) return;
             if (ignore) ignored.Add(PairKey(a, b));
             else ignored.Remove(PairKey(a, b));
+        }
+
+        internal static void SetLayersIgnored(int a, int b, bool ignore)
+        {
+            if (ignore) ignoredLayers.Add((Math.Min(a, b), Math.Max(a, b)));
+            else ignoredLayers.Remove((Math.Min(a, b), Math.Max(a, b)));
         }
 
         /// <summary>Enabled colliders on active, live scene objects, in scene order.</summary>
@@ -165,6 +174,7 @@ namespace UnityEngine
                     if (ReferenceEquals(ea.go, eb.go)) continue;
                     if (ea.body != null && ReferenceEquals(ea.body, eb.body)) continue;
                     if (ignored.Contains(PairKey(ea.collider, eb.collider))) continue;
+                    if (ignoredLayers.Contains((Math.Min(ea.go.layer, eb.go.layer), Math.Max(ea.go.layer, eb.go.layer)))) continue;
                     bool trigger = ea.collider.isTrigger || eb.collider.isTrigger;
                     if (trigger)
                     {
