@@ -53,7 +53,7 @@ namespace Start
 
         /// <summary>
         /// A bullet: flies 2 s at 40 units a second; it damages an enemy it touches and dies doing so, and stops on
-        /// obstacles (which react to it), where its hit feedback plays.
+        /// obstacles and hotspots (which react to it), where its hit feedback plays.
         /// </summary>
         private static GameObject Bullet()
         {
@@ -76,7 +76,7 @@ namespace Start
             GameObject hit = new GameObject("HitPoint");
             hit.transform.SetParent(go.transform, false);
             PreventPassingThrough3DOwn prevent = go.AddComponent<PreventPassingThrough3DOwn>();
-            prevent.ObstaclesLayerMask = LayerMask.GetMask("Obstacles");
+            prevent.ObstaclesLayerMask = LayerMask.GetMask("Obstacles", "HotSpot");
             prevent.transformToRotateAtHit = hit.transform;
             prevent.hitAnythingFeedback = hit.AddComponent<MMF_Player>();
             prevent.bulletTrailParticleSystem = go.AddComponent<ParticleSystem>();

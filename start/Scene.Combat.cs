@@ -1,7 +1,7 @@
-// The scene's combat parts: objects that react to bullets and explosions (a crate, two explosive barrels), two
-// enemies (a ball droid run by a behaviour graph: detect, chase, jump, explode on touch; a droid run by its AI brain:
-// detect, chase, prepare, jump attack), a placeable machine, and what carrying an object needs (its main state, the
-// weapon held meanwhile).
+// The scene's combat parts: objects that react to bullets and explosions (a crate, two explosive barrels, a street
+// lamp hotspot), two enemies (a ball droid run by a behaviour graph: detect, chase, jump, explode on touch; a droid
+// run by its AI brain: detect, chase, prepare, jump attack), a placeable machine, and what carrying an object needs
+// (its main state, the weapon held meanwhile).
 using System.Collections.Generic;
 using MoreMountains.Feedbacks;
 using MoreMountains.InventoryEngine;
@@ -37,6 +37,7 @@ namespace Start
             BuildBarrel("Barrel2", new Vector3(-4.5f, 0f, 6.5f));
             BuildBallDroid(new Vector3(-8f, 0f, 22f));
             BuildDroid(new Vector3(8f, 0f, 22f));
+            BuildStreetLamp(new Vector3(3f, 0f, 6f));
 
             // A placeable machine lying ahead of the start, to pick up, equip and place.
             GameObject machine = Object.Instantiate(Resources.Load<GameObject>("ItemObjects/" + ItemId.Machine1), new Vector3(0f, 0.15f, 3.5f), Quaternion.identity);
@@ -116,6 +117,25 @@ namespace Start
                 .Set("replacedObject", explosion);
             React<ReactActionMMFeedbacks>(barrel, ReactOnProjectileType.DESTROYED).feedbackPlayer = explode;
             React<ReactActionDisableObject>(barrel, ReactOnProjectileType.DESTROYED);
+        }
+
+        /// <summary>
+        /// A street lamp (a hotspot, lit at the start) that reacts to bullets: a hit while it is lit puts it out
+        /// (Activated to Deactivating); the third hit destroys it, and its hotspot is told (it can no longer be
+        /// picked or used).
+        /// </summary>
+        private static void BuildStreetLamp(Vector3 position)
+        {
+            GameObject go = Make.Object("StreetLamp", null, position + new Vector3(0f, 1.25f, 0f));
+            go.AddComponent<BoxCollider>().size = new Vector3(0.5f, 2.5f, 0.5f);
+            HotSpot lamp = HotSpotBase(go.AddComponent<HotSpot>(), "StreetLamp", "Street lamp");
+            ToggleStates(lamp);
+            lamp.Set("initialState", HotSpotStateId.Activated);
+            go.AddComponent<ReactOnProjectile>().Set("healthPoints", 3);
+            ReactActionChangeHotSpotState putOut = React<ReactActionChangeHotSpotState>(go, ReactOnProjectileType.HIT);
+            putOut.fromState = HotSpotStateId.Activated;
+            putOut.wantedState = HotSpotStateId.Deactivating;
+            React<ReactActionNotifyHotSpot>(go, ReactOnProjectileType.DESTROYED);
         }
 
         /// <summary>

@@ -72,7 +72,7 @@ namespace Tests
         }
 
         [Fact]
-        public void C3_ShotCrateRunsItsHitReactionsThenIsReplacedByItsBrokenPiecesAndDropsLoot()
+        public void C3_ShotCrateAndLampRunTheirHitThenDestroyedReactions()
         {
             using GameRun run = Armed();
             run.Do("press Shoot", "wait 0.3", "press Shoot", "wait 0.3");
@@ -86,6 +86,14 @@ namespace Tests
             Assert.Null(GameObject.Find("CrateBroken").transform.parent);
             ItemObject loot = Object.FindObjectsByType<ItemObject>(FindObjectsSortMode.None).Single(i => i.itemId == ItemId.Ammo9MM);
             Assert.Equal(6, loot.HotSpot.getHotSpotState().ItemPile.amount);
+
+            // The street lamp's hotspot: a hit puts it out, the third one disables it.
+            HotSpot lamp = Find<HotSpot>("StreetLamp");
+            run.Do("move 1 0 0.47", "press Shoot", "wait 0.3");
+            Assert.Equal(HotSpotStateId.Deactivating, lamp.CurrentState);
+            run.Do("press Shoot", "wait 0.3", "press Shoot", "wait 0.3");
+            Assert.False(lamp.HotspotEnabled);
+            Assert.False(lamp.GetComponent<Collider>().enabled);
             run.AssertNoExceptions();
         }
 
