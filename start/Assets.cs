@@ -12,6 +12,8 @@ namespace Start
             using (EngineLoop.Assets())
             {
                 RegisterItems();
+                RegisterHotSpotAssets();
+                RegisterCombat();
                 RegisterPresentation();
             }
         }
