@@ -13,8 +13,17 @@ namespace Start
 {
     internal partial class SceneBuilder
     {
+        /// <summary>The layer of the world's trigger volumes, which only the player's body sets off.</summary>
+        private const int PlayerTriggerLayer = 15;
+
         partial void BuildPresentation()
         {
+            // The layer collision settings: the trigger volumes meet only the player.
+            LayerMask.DefineLayer(PlayerTriggerLayer, "PlayerTrigger");
+            for (int layer = 0; layer < 32; layer++)
+            {
+                Physics.IgnoreLayerCollision(PlayerTriggerLayer, layer, layer != LayerMask.NameToLayer("Player"));
+            }
             GameObject music = Make.Object("MusicHandler");
             music.AddComponent<MusicHandler>();
             MusicObject track = Make.Object("Subfobia_3", music.transform).AddComponent<MusicObject>();
@@ -41,24 +50,12 @@ namespace Start
             BuildUiBits();
         }
 
-        /// <summary>
-        /// A cover over the room behind each door (or state action) that names one in coverIdToRemoveOnOpen, unless the
-        /// scene already has it; every cover's renderer gets a cover material to fade.
-        /// </summary>
+        /// <summary>The cover handler; each cover in the scene (over a room behind a door) gets a material it can fade.</summary>
         private void BuildCovers()
         {
             Make.Object("CoverObjectHandler").AddComponent<CoverObjectHandler>();
             Material coverMaterial = new Material(Shader.Find("Universal Render Pipeline/Lit")) { name = "Cover" };
-            Dictionary<string, CoverObject> covers = Object.FindObjectsByType<CoverObject>(FindObjectsInactive.Include, FindObjectsSortMode.None).ToDictionary(c => c.coverId);
-            foreach (MonoBehaviour namer in Object.FindObjectsByType<MonoBehaviour>(FindObjectsInactive.Include, FindObjectsSortMode.None))
-            {
-                if (namer.GetType().GetField("coverIdToRemoveOnOpen")?.GetValue(namer) is string id && id != "" && !covers.ContainsKey(id))
-                {
-                    covers[id] = Make.Object(id, null, namer.transform.position + new Vector3(0f, 3f, 4f)).AddComponent<CoverObject>();
-                    covers[id].coverId = id;
-                }
-            }
-            foreach (CoverObject cover in covers.Values)
+            foreach (CoverObject cover in Object.FindObjectsByType<CoverObject>(FindObjectsInactive.Include, FindObjectsSortMode.None))
             {
                 Renderer renderer = cover.GetComponent<Renderer>() ?? cover.gameObject.AddComponent<MeshRenderer>();
                 if (renderer.material == null) renderer.SetMaterials(new List<Material> { coverMaterial });
@@ -159,7 +156,7 @@ namespace Start
         /// <summary>A bottle that breaks when a bullet goes through it: its shards fly and knock bricks out of the wall behind.</summary>
         private void BuildBottleAndWall()
         {
-            GameObject wall = Make.Object("BreakableWall", null, new Vector3(16f, 0f, -10f));
+            GameObject wall = Make.Object("BreakableWall", null, new Vector3(18f, 0f, -10f));
             GameObject bricks = Make.Object("Breakables", wall.transform);
             for (int i = 0; i < 12; i++)
             {
@@ -167,7 +164,7 @@ namespace Start
             }
             wall.AddComponent<NewBreakableWall>();
 
-            GameObject bottle = Make.Object("Bottle", null, new Vector3(16f, 1f, -8f));
+            GameObject bottle = Make.Object("Bottle", null, new Vector3(18f, 1f, -8f));
             SphereCollider glass = bottle.AddComponent<SphereCollider>();
             glass.radius = 0.4f;
             glass.isTrigger = true;
@@ -234,13 +231,14 @@ namespace Start
             }
         }
 
-        /// <summary>An object with a box collider (a trigger volume or a solid block).</summary>
+        /// <summary>An object with a box collider: a solid block, or a trigger volume on the player trigger layer.</summary>
         private static GameObject Box(string name, Vector3 position, Vector3 size, bool trigger, Transform parent = null)
         {
             GameObject go = Make.Object(name, parent, position);
             BoxCollider box = go.AddComponent<BoxCollider>();
             box.size = size;
             box.isTrigger = trigger;
+            if (trigger) go.layer = PlayerTriggerLayer;
             return go;
         }
 

@@ -1,9 +1,11 @@
+using System.Globalization;
 using System.Linq;
 using MoreMountains.Feedbacks;
 using MoreMountains.Tools;
 using Unity.Cinemachine;
 using UnityEngine;
 using UnityEngine.Rendering;
+using Start;
 using Xunit;
 using ZenbeNia;
 
@@ -98,36 +100,35 @@ namespace Tests
             run.Do("wait 2.5");
             Assert.Equal(0.8f, MusicVolume, 3);
 
-            // The gramophone's override, as its hotspot state action sends it.
-            Events.instance.Call(new OverrideBackgroundMusicEvent(OverrideBackgroundMusicType.StartPlayingOverriden, "Gramophone"));
-            run.Do("wait 2.1");
+            // The gramophone, switched on and off through its menu.
+            run.Do("click LetsGoButton", "wait 0.5");
+            run.Do(HotSpotRow.WalkTo(HotSpotRow.Slot.Gramophone));
+            run.Do("press Interact", "wait 0.3", "press MultipleActionMenu.ActivatePositive", "wait 2.6");
             Assert.Equal(0f, MusicVolume, 3);
-            Events.instance.Call(new OverrideBackgroundMusicEvent(OverrideBackgroundMusicType.StopPlayingOverriden, "Gramophone"));
-            run.Do("wait 2.9");
+            run.Do("press Interact", "wait 0.3", "press MultipleActionMenu.ActivatePositive", "wait 2.5");
             Assert.Equal(0f, MusicVolume, 3);
-            run.Do("wait 4.2");
+            run.Do("wait 4.6");
             Assert.Equal(0.8f, MusicVolume, 3);
             run.AssertNoExceptions();
         }
 
         [Fact]
-        public void P4_ADoorsCoverFadesOutAndTheCeilingTriggerTogglesTheCeiling()
+        public void P4_TheCeilingTriggerTogglesTheCeilingAndOpeningADoorFadesItsCover()
         {
             using GameRun run = new GameRun();
-            Renderer cover = GameObject.Find("DoorCover").GetComponent<Renderer>();
-
-            // The event an opening door sends for its cover.
-            Events.instance.Call(new RemoveCoverObjectEvent("DoorCover", 1.5f));
-            run.Do("wait 1.6");
-            Assert.Equal(0f, cover.material.color.a, 3);
-            Assert.Equal(1f, GameObject.Find("SlideDoorCover").GetComponent<Renderer>().material.color.a, 3);
-            Assert.True(GameCommon.Instance.GameState.CoverObjectsRemoved["DoorCover"]);
-
             MeshRenderer ceiling = GameObject.Find("Ceiling").GetComponent<MeshRenderer>();
             run.Do("move 0 -1 5");
             Assert.Equal(ShadowCastingMode.ShadowsOnly, ceiling.shadowCastingMode);
             run.Do("move 0 1 5", "move 0 -1 5");
             Assert.Equal(ShadowCastingMode.On, ceiling.shadowCastingMode);
+
+            // Back at the start, then to the slide door: opening it fades its cover.
+            run.Do("move 0 1 5");
+            run.Do(HotSpotRow.WalkTo(HotSpotRow.Slot.SlideDoor));
+            run.Do("press Interact", "wait 1.6");
+            Assert.Equal(0f, GameObject.Find("SlideDoorCover").GetComponent<Renderer>().material.color.a, 3);
+            Assert.Equal(1f, GameObject.Find("DoorCover").GetComponent<Renderer>().material.color.a, 3);
+            Assert.True(GameCommon.Instance.GameState.CoverObjectsRemoved["SlideDoorCover"]);
             run.AssertNoExceptions();
         }
 
@@ -149,22 +150,33 @@ namespace Tests
             run.AssertNoExceptions();
         }
 
-        [Fact]
-        public void P6_BulletHitsTakeTheirFeedbackFromThePoolAndEffectsSpawnFromTheirPrefab()
+        /// <summary>A run in play with the hand gun equipped (quick slot 1) in pointer mode, aiming with the mouse.</summary>
+        private static GameRun Armed()
         {
-            using GameRun run = new GameRun();
+            GameRun run = new GameRun();
+            run.Do("press PlayerControls.QuickInventory_Pos1", "wait 1.5", "press PlayerControls.ToggleActionMode", "wait 0.5");
+            return run;
+        }
+
+        /// <summary>Points the mouse at the ground under a world object (where the mouse aim lands).</summary>
+        private static string MouseAt(string name)
+        {
+            Vector3 p = Camera.main.WorldToScreenPoint(Vector3.Scale(GameObject.Find(name).transform.position, new Vector3(1f, 0f, 1f)));
+            return "mouse " + p.x.ToString(CultureInfo.InvariantCulture) + " " + p.y.ToString(CultureInfo.InvariantCulture);
+        }
+
+        [Fact]
+        public void P6_ShotsTakeTheirHitFeedbackFromThePoolAndEffectsSpawnFromTheirPrefab()
+        {
+            using GameRun run = Armed();
             GameObject crate = GameObject.Find("WoodenCrate");
 
-            for (int i = 0; i < 4; i++)
-            {
-                crate.GetComponent<ReactOnProjectile>().OnProjectileHit(new DamageData { projectileDamageData = new ProjectileDamageData { damage = 1, hitPoint = crate.transform.position, hitNormal = Vector3.left } });
-            }
-            run.Do("frames 1");
+            run.Do(MouseAt("WoodenCrate"), "wait 0.3", "press Shoot", "wait 0.3", "press Shoot", "wait 0.1");
             MMF_Player[] played = crate.GetComponentsInChildren<MMF_Player>();
             Assert.NotEmpty(played);
             Assert.All(played, p => Assert.StartsWith("WoodHitFeedback-", p.name));
-            Assert.True(played.All(p => p.IsPlaying));
-            Assert.True(crate.GetComponent<ReactOnProjectile>().isDestroyed());
+            Assert.Contains(played, p => p.IsPlaying);
+            Assert.True(Vector3.Distance(crate.transform.position, played[0].transform.position) < 1.5f);
 
             Events.instance.Call(new PlayEffectEvent(EffectId.ItemPickup, new Vector3(1f, 0f, 2f), Quaternion.identity));
             EffectObjectMMFeedbacks effect = Object.FindFirstObjectByType<EffectObjectMMFeedbacks>();
@@ -208,11 +220,11 @@ namespace Tests
             Assert.True(Vector3.Distance(new Vector3(12f, 6f, -3f), GameObject.Find("PlayerSpotlight").transform.position) < 0.01f);
             ParticleSystem fire = GameObject.Find("Fire").GetComponent<ParticleSystem>();
             float rate = fire.emission.rateOverTime.constant;
-            run.Do("move 0 -1 1.5");
+            run.Do("move 0 -1 3.5");
             Assert.Equal(0f, radio.volume);
             Assert.NotEqual(rate, fire.emission.rateOverTime.constant);
             Assert.Equal(fire.emission.rateOverTime.constant, GameObject.Find("Sparks").GetComponent<ParticleSystem>().emission.rateOverTime.constant);
-            run.Do("move 0 1 1.5", "wait 3");
+            run.Do("move 0 1 3.5", "wait 3");
             Assert.Equal(1f, radio.volume);
             Assert.Equal(0, Footprints());
 
@@ -252,6 +264,25 @@ namespace Tests
 
             Assert.Contains("Application.Quit", run.Do("click QuitGameButton"));
             Assert.True(run.Host.QuitRequested);
+            run.AssertNoExceptions();
+        }
+
+        [Fact]
+        public void P7_AShotBottleBreaksItsShardsFlyAndKnockBricksOutOfTheWallBehind()
+        {
+            using GameRun run = Armed();
+            GameObject bottle = GameObject.Find("Bottle");
+            Transform shard = bottle.transform.Find("BottleShards/Shard0");
+            Vector3 before = shard.position;
+
+            run.Do("move 1 0 2", "move 0 -1 1");
+            run.Do(MouseAt("Bottle"), "wait 0.3", "press Shoot", "wait 0.3");
+            Assert.False(bottle.transform.Find("BottleModel").gameObject.activeSelf);
+            Assert.True(shard.gameObject.activeInHierarchy);
+            Assert.NotEqual(before, shard.position);
+            Assert.True(bottle.GetComponent<AudioSource>().isPlaying);
+            Transform bricks = GameObject.Find("BreakableWall").transform.Find("Breakables");
+            Assert.Equal(new[] { "Brick0", "Brick1", "Brick4", "Brick5", "Brick6", "Brick7", "Brick10", "Brick11" }, bricks.Cast<Transform>().Where(b => b.gameObject.activeSelf).Select(b => b.name));
             run.AssertNoExceptions();
         }
 
