@@ -257,7 +257,7 @@ namespace Tests
 
             run.Do("press Pause");
             Vector2 resume = UnityEngine.EventSystems.PointerDriver.ScreenCentre(run.Visible("ResumeButton"));
-            run.Do("mouse " + resume.x + " " + resume.y);
+            run.Do(string.Format(CultureInfo.InvariantCulture, "mouse {0} {1}", resume.x, resume.y));
             Assert.Equal(Color.red, run.Visible("ResumeButton").GetComponentInChildren<TMPro.TextMeshProUGUI>().color);
             run.Do("mouse 0 0");
             Assert.Equal(Color.white, run.Visible("ResumeButton").GetComponentInChildren<TMPro.TextMeshProUGUI>().color);
