@@ -732,6 +732,8 @@ namespace UnityEngine
             building = false;
             fixedAccumulator = 0f;
             ExceptionCount = 0;
+            Object.nextInstanceId = 1;
+            Random.InitState(Random.DefaultSeed);
             Time.Reset();
             ResetHook?.Invoke();
         }

@@ -619,7 +619,8 @@ namespace UnityEngine
     /// <summary>Seeded pseudo-random numbers, so runs repeat; Random.InitState reseeds.</summary>
     public static class Random
     {
-        private static System.Random rng = new System.Random(12345);
+        internal const int DefaultSeed = 12345;
+        private static System.Random rng = new System.Random(DefaultSeed);
 
         public static void InitState(int seed) { rng = new System.Random(seed); }
         public static float value => (float)rng.NextDouble();

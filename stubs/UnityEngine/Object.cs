@@ -14,7 +14,7 @@ namespace UnityEngine
 
     public class Object
     {
-        private static int nextInstanceId = 1;
+        internal static int nextInstanceId = 1;
         private readonly int instanceId = nextInstanceId++;
         private string objectName;
 
