@@ -44,6 +44,7 @@ namespace Start
             BuildMultipleActionMenu().SetSiblingIndex(under);
             BuildSelectItemMenu().SetSiblingIndex(under);
             BuildLootView().SetSiblingIndex(under);
+            BuildSingleActionMenu().SetSiblingIndex(under);
             BuildSimpleHotSpots();
             BuildContainers();
             BuildDoors();
@@ -121,6 +122,26 @@ namespace Start
                 .Set("takeItemPlayer", Make.Feedback("TakeItemFeedback", loot.transform))
                 .Set("cannotTakeItemPlayer", Make.Feedback("CannotTakeItemFeedback", loot.transform));
             return loot.transform;
+        }
+
+        /// <summary>The one-action prompt over a hotspot, with its icons, and the info panel that follows it.</summary>
+        private Transform BuildSingleActionMenu()
+        {
+            GameObject menu = Make.Ui("SingleActionMenu", canvas, default, new Vector2(ScreenWidth, ScreenHeight));
+            GameObject prompt = Make.Ui("SingleActionPrompt", menu.transform, default, new Vector2(80, 80));
+            prompt.AddComponent<CanvasGroup>();
+            foreach (SingleActionIconType type in new[] { SingleActionIconType.Pickup, SingleActionIconType.OpenDoor })
+            {
+                Image icon = Make.Image(type + "Icon", prompt.transform, default, new Vector2(60, 60));
+                icon.raycastTarget = false;
+                icon.gameObject.AddComponent<SingleActionMenuIconObject>().Set("type", type);
+            }
+            SingleActionMenuHandler handler = menu.AddComponent<SingleActionMenuHandler>();
+            handler.menuObject = (RectTransform)prompt.transform;
+            handler.Set("showMenuPlayer", Make.Feedback("ShowPromptFeedback", menu.transform))
+                .Set("hideMenuPlayer", Make.Feedback("HidePromptFeedback", menu.transform));
+            menu.AddComponent<HotSpotInfoPanel>();
+            return menu.transform;
         }
 
         // ---- The hotspots --------------------------------------------------------------------------------------------
