@@ -24,14 +24,8 @@ namespace Unity.Behavior
         private bool finished;
         private readonly HashSet<Node> awoken = new HashSet<Node>();
 
-        /// <summary>The step running now (null when stopped or empty).</summary>
-        public Node CurrentStep => !finished && index < Steps.Count ? Steps[index] : null;
-
         /// <summary>The last status a step reported.</summary>
         public Status LastStatus { get; private set; } = Status.Uninitialized;
-
-        /// <summary>True once a sequence without Repeat has run to its end.</summary>
-        public bool IsFinished => finished;
 
         /// <summary>Restarts the sequence from its first step (a running Action is ended first).</summary>
         public void Restart()

@@ -17,7 +17,6 @@ namespace UnityEngine
         public static float unscaledTime { get; private set; }
         public static float realtimeSinceStartup => unscaledTime;
         public static float fixedDeltaTime { get; set; } = 0.02f;
-        public static float fixedTime => time;
         public static int frameCount { get; private set; }
         public static bool inFixedTimeStep { get; internal set; }
 
@@ -44,7 +43,6 @@ namespace UnityEngine
         }
     }
 
-    public enum LogType { Error, Assert, Warning, Log, Exception }
 
     public static class Debug
     {
@@ -58,7 +56,6 @@ namespace UnityEngine
         public static void LogError(object message) => Output.WriteLine("Error: " + message);
         public static void LogError(object message, Object context) => LogError(message);
         public static void LogException(Exception exception) => Output.WriteLine("Exception: " + exception);
-        public static void LogFormat(string format, params object[] args) => Log(string.Format(format, args));
         public static void DrawRay(Vector3 start, Vector3 dir, Color color) { }
         public static void DrawLine(Vector3 start, Vector3 end, Color color) { }
     }
@@ -70,7 +67,6 @@ namespace UnityEngine
         public static bool isEditor => false;
         public static bool isPlaying => true;
         public static string version { get; set; } = "0.1";
-        public static int targetFrameRate { get; set; } = -1;
 
         /// <summary>A folder the host sets; by default "persistent" under the working directory.</summary>
         public static string persistentDataPath
@@ -168,7 +164,6 @@ namespace UnityEngine
         public static Color color { get; set; }
         public static void DrawLine(Vector3 from, Vector3 to) { }
         public static void DrawSphere(Vector3 center, float radius) { }
-        public static void DrawWireSphere(Vector3 center, float radius) { }
     }
 
     public class YieldInstruction { }

@@ -10,7 +10,6 @@ namespace UnityEngine
     public enum FindObjectsInactive { Exclude, Include }
     public enum FindObjectsSortMode { None, InstanceID }
     public enum SendMessageOptions { RequireReceiver, DontRequireReceiver }
-    public enum HideFlags { None = 0, DontSave = 52, HideAndDontSave = 61 }
 
     public class Object
     {
@@ -27,7 +26,6 @@ namespace UnityEngine
             set => objectName = value;
         }
 
-        public HideFlags hideFlags { get; set; }
 
         public int GetInstanceID() => instanceId;
 
@@ -49,7 +47,6 @@ namespace UnityEngine
 
         public static void Destroy(Object obj) => EngineLoop.Destroy(obj, 0f);
         public static void Destroy(Object obj, float t) => EngineLoop.Destroy(obj, t);
-        public static void DestroyImmediate(Object obj) => EngineLoop.DestroyNow(obj);
         public static void DontDestroyOnLoad(Object target) => EngineLoop.DontDestroyOnLoad(target);
 
         public static T Instantiate<T>(T original) where T : Object => (T)EngineLoop.Instantiate(original, null, false, null, null);
@@ -105,7 +102,6 @@ namespace UnityEngine
         public string tag { get; set; } = "Untagged";
         public bool activeSelf => activeSelfFlag;
         public bool activeInHierarchy => activeSelfFlag && (transformComponent.parent == null || transformComponent.parent.gameObject.activeInHierarchy);
-        public bool isStatic { get; set; }
 
         public bool CompareTag(string t) => tag == t;
 
@@ -214,7 +210,6 @@ namespace UnityEngine
 
         public static GameObject Find(string name) => EngineLoop.FindGameObject(go => go.name == name);
         public static GameObject FindWithTag(string tag) => EngineLoop.FindGameObject(go => go.tag == tag);
-        public static GameObject FindGameObjectWithTag(string tag) => FindWithTag(tag);
     }
 
     public class Component : Object
@@ -272,7 +267,6 @@ namespace UnityEngine
 
     public class MonoBehaviour : Behaviour
     {
-        public bool useGUILayout { get; set; } = true;
 
         public Coroutine StartCoroutine(IEnumerator routine) => EngineLoop.StartCoroutine(this, routine);
 
@@ -287,7 +281,6 @@ namespace UnityEngine
         public void StopAllCoroutines() => EngineLoop.StopCoroutines(this);
 
         public void Invoke(string methodName, float time) => EngineLoop.AddInvoke(this, methodName, time, -1f);
-        public void InvokeRepeating(string methodName, float time, float repeatRate) => EngineLoop.AddInvoke(this, methodName, time, repeatRate);
         public void CancelInvoke() => EngineLoop.CancelInvoke(this, null);
         public void CancelInvoke(string methodName) => EngineLoop.CancelInvoke(this, methodName);
         public bool IsInvoking(string methodName) => EngineLoop.IsInvoking(this, methodName);

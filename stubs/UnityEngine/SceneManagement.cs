@@ -10,7 +10,6 @@ namespace UnityEngine.SceneManagement
     public struct Scene
     {
         public string name { get; internal set; }
-        public bool isLoaded => true;
 
         public GameObject[] GetRootGameObjects()
         {

@@ -85,9 +85,7 @@ namespace UnityEngine
         }
 
         public Vector3 TransformDirection(Vector3 d) => rotation * d;
-        public Vector3 InverseTransformDirection(Vector3 d) => Quaternion.Inverse(rotation) * d;
 
-        public void SetPositionAndRotation(Vector3 p, Quaternion r) { position = p; rotation = r; }
 
         public void Translate(Vector3 translation) => Translate(translation, Space.Self);
 
@@ -152,8 +150,6 @@ namespace UnityEngine
             parentRef.children.Insert(Mathf.Clamp(index, 0, parentRef.children.Count), this);
         }
 
-        public void SetAsLastSibling() => SetSiblingIndex(int.MaxValue);
-        public void SetAsFirstSibling() => SetSiblingIndex(0);
     }
 
     /// <summary>
@@ -186,12 +182,6 @@ namespace UnityEngine
             set { Vector2 ap = AnchorPoint; localPos = new Vector3(value.x + ap.x, value.y + ap.y, localPos.z); }
         }
 
-        public Vector3 anchoredPosition3D
-        {
-            get { Vector2 a = anchoredPosition; return new Vector3(a.x, a.y, localPos.z); }
-            set { anchoredPosition = new Vector2(value.x, value.y); localPos.z = value.z; }
-        }
-
         public void GetWorldCorners(Vector3[] fourCornersArray)
         {
             Rect r = rect;
@@ -201,11 +191,5 @@ namespace UnityEngine
             fourCornersArray[3] = TransformPoint(new Vector3(r.xMax, r.yMin, 0));
         }
 
-        public void SetSizeWithCurrentAnchors(Axis axis, float size)
-        {
-            if (axis == Axis.Horizontal) sizeDelta.x = size; else sizeDelta.y = size;
-        }
-
-        public enum Axis { Horizontal, Vertical }
     }
 }

@@ -43,8 +43,6 @@ namespace UnityEngine.InputSystem
         private InputActionPhase phaseValue = InputActionPhase.Waiting;
         private object value;
         private bool controlPressed;
-        private int pressedFrame = -1;
-        private int releasedFrame = -1;
         private int performedFrame = -1;
         private IInputInteraction driving;
 
@@ -106,10 +104,6 @@ namespace UnityEngine.InputSystem
         /// <summary>Whether the value is actuated past the press point (0.5).</summary>
         public bool IsPressed() => enabledFlag && controlPressed;
 
-        public bool WasPressedThisFrame() => enabledFlag && pressedFrame == Time.frameCount;
-
-        public bool WasReleasedThisFrame() => enabledFlag && releasedFrame == Time.frameCount;
-
         public override string ToString() => (actionMap != null ? actionMap.name + "/" : "") + name + (bindingPath != null ? "[" + bindingPath + "]" : "");
 
         /// <summary>What an action callback gets: the action, the interaction that drove it, and the phase.</summary>
@@ -152,8 +146,6 @@ namespace UnityEngine.InputSystem
             value = newValue;
             bool wasPressed = controlPressed;
             controlPressed = Actuation(newValue) >= PressPoint;
-            if (controlPressed && !wasPressed) pressedFrame = Time.frameCount;
-            if (!controlPressed && wasPressed) releasedFrame = Time.frameCount;
             if (!enabledFlag) return;
 
             if (runs.Count > 0)

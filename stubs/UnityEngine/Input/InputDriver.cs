@@ -89,9 +89,6 @@ namespace UnityEngine.InputSystem
             pending.Add(() => MouseButton(button)?.Set(down));
         }
 
-        /// <summary>Moves the pointer at once, without UI enter/exit events (PointerDriver.MoveTo sends those).</summary>
-        public static void SetMousePosition(Vector2 position) => mouse.position.Set(position);
-
         /// <summary>Connects a gamepad (listed in InputSystem.devices from now on) and returns it.</summary>
         public static Gamepad AddGamepad()
         {
@@ -157,7 +154,6 @@ namespace UnityEngine.InputSystem
             }
         }
 
-        internal static bool KeyHeld(KeyCode key) => keys.TryGetValue(key, out KeyState s) && s.down;
 
         internal static bool KeyWentDown(KeyCode key) => keys.TryGetValue(key, out KeyState s) && s.downFrame == Time.frameCount;
 

@@ -18,9 +18,6 @@ namespace UnityEngine
         /// <summary>True in the frame the key went down.</summary>
         public static bool GetKeyDown(KeyCode key) => InputSystem.InputDriver.KeyWentDown(key);
 
-        /// <summary>True while the key is held.</summary>
-        public static bool GetKey(KeyCode key) => InputSystem.InputDriver.KeyHeld(key);
-
         /// <summary>The pointer position in screen pixels (z is 0).</summary>
         public static Vector3 mousePosition => InputSystem.Mouse.current.position.ReadValue();
     }

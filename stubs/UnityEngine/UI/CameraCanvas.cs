@@ -34,12 +34,6 @@ namespace UnityEngine
             set => fieldOfViewValue = value;
         }
 
-        public float nearClipPlane
-        {
-            get => nearClipPlaneValue;
-            set => nearClipPlaneValue = value;
-        }
-
         private static float Aspect => Screen.height > 0 ? (float)Screen.width / Screen.height : 1f;
 
         private float TanHalfFov => Mathf.Tan(fieldOfViewValue * 0.5f * Mathf.Deg2Rad);

@@ -28,9 +28,6 @@ namespace UnityEngine.EventSystems
         /// <summary>The pointer position in screen pixels.</summary>
         public static Vector2 Position => Mouse.current.position.ReadValue();
 
-        /// <summary>The topmost UI object under the pointer after the last move (null when none).</summary>
-        public static GameObject Hovered => hovered;
-
         /// <summary>Moves the pointer; the objects it leaves get OnPointerExit, the ones it enters OnPointerEnter.</summary>
         public static void MoveTo(Vector2 screenPos)
         {
