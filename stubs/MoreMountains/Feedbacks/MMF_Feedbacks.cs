@@ -82,14 +82,21 @@ namespace MoreMountains.Feedbacks
 
         protected override void CustomPlayFeedback(Vector3 position, float feedbacksIntensity = 1.0f)
         {
-            if (Sfx == null)
+            PlaySfx(Sfx, MMSoundManager.MMSoundManagerTracks.Sfx, position, MinVolume, MaxVolume);
+        }
+
+        /// <summary>Sends the clip to the sound manager on the track, at a volume between the two given.</summary>
+        internal static void PlaySfx(AudioClip sfx, MMSoundManager.MMSoundManagerTracks track, Vector3 position, float minVolume, float maxVolume)
+        {
+            if (sfx == null)
             {
                 return;
             }
             MMSoundManagerPlayOptions options = MMSoundManagerPlayOptions.Default;
+            options.MmSoundManagerTrack = track;
             options.Location = position;
-            options.Volume = UnityEngine.Random.Range(MinVolume, MaxVolume);
-            MMSoundManagerSoundPlayEvent.Trigger(Sfx, options);
+            options.Volume = UnityEngine.Random.Range(minVolume, maxVolume);
+            MMSoundManagerSoundPlayEvent.Trigger(sfx, options);
         }
     }
 
@@ -104,15 +111,7 @@ namespace MoreMountains.Feedbacks
 
         protected override void CustomPlayFeedback(Vector3 position, float feedbacksIntensity = 1.0f)
         {
-            if (Sfx == null)
-            {
-                return;
-            }
-            MMSoundManagerPlayOptions options = MMSoundManagerPlayOptions.Default;
-            options.MmSoundManagerTrack = MmSoundManagerTrack;
-            options.Location = position;
-            options.Volume = UnityEngine.Random.Range(MinVolume, MaxVolume);
-            MMSoundManagerSoundPlayEvent.Trigger(Sfx, options);
+            MMF_Sound.PlaySfx(Sfx, MmSoundManagerTrack, position, MinVolume, MaxVolume);
         }
     }
 
