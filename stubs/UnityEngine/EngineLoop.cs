@@ -536,10 +536,10 @@ namespace UnityEngine
         internal static Object Instantiate(Object original, Transform parent, bool worldPositionStays, Vector3? position, Quaternion? rotation)
         {
             if (original == null) throw new ArgumentException("The Object you want to instantiate is null.");
-            if (original is GameObject go) return CloneGameObject(go, parent, worldPositionStays, position, rotation);
+            if (original is GameObject go) return CloneGameObject(go, parent, worldPositionStays, position, rotation, null, out _);
             if (original is Component c)
             {
-                GameObject clone = CloneGameObject(c.gameObject, parent, worldPositionStays, position, rotation, c, out Component match);
+                CloneGameObject(c.gameObject, parent, worldPositionStays, position, rotation, c, out Component match);
                 return match;
             }
             Object copy = (Object)Activator.CreateInstance(original.GetType(), true);
@@ -547,11 +547,6 @@ namespace UnityEngine
             CopySerializedFields(original, copy, map);
             copy.name = original.name + "(Clone)";
             return copy;
-        }
-
-        private static GameObject CloneGameObject(GameObject original, Transform parent, bool worldPositionStays, Vector3? position, Quaternion? rotation)
-        {
-            return CloneGameObject(original, parent, worldPositionStays, position, rotation, null, out _);
         }
 
         private static GameObject CloneGameObject(GameObject original, Transform parent, bool worldPositionStays, Vector3? position, Quaternion? rotation, Component wanted, out Component match)
