@@ -81,7 +81,8 @@ namespace Start
             GameObject stats = Make.Ui("EquipmentStats", hud.transform, new Vector2(700, -440), new Vector2(400, 140));
             EquipmentStatsHandler handler = stats.AddComponent<EquipmentStatsHandler>();
             handler.equippedItem = Make.Image("EquippedItem", stats.transform, new Vector2(-140, 0), new Vector2(100, 100));
-            GameObject weaponPanel = Make.Ui("WeaponPanel", stats.transform, new Vector2(60, 0), new Vector2(260, 120));
+            // The weapon panel sits in a group: showing the stats switches the group on, and the panel only with a weapon.
+            GameObject weaponPanel = Make.Ui("WeaponPanel", Make.Ui("Weapon", stats.transform, default, new Vector2(400, 140)).transform, new Vector2(60, 0), new Vector2(260, 120));
             handler.weaponPanel = weaponPanel;
             handler.ammoImage = Make.Image("AmmoImage", weaponPanel.transform, new Vector2(-100, 0), new Vector2(50, 50));
             handler.ammoLeftInMag = Make.Text("AmmoLeftInMag", weaponPanel.transform, "", new Vector2(30, 35), new Vector2(180, 30));

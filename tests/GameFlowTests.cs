@@ -81,10 +81,11 @@ namespace Tests
             using GameRun run = new GameRun();
             GameStateHandler handler = GameStateHandler.Instance;
 
-            run.Do("move 0 1 7", "wait 2");
+            run.Do("press PlayerControls.QuickInventory_Pos1", "move 0 1 7", "wait 2");
 
             Assert.Contains("scene: Outside", run.Do("state"));
             Assert.Same(handler, GameStateHandler.Instance);
+            Assert.Equal("HandGun", GameCommon.Instance.InventoryManager.getCurrentlyEquippedItem().ItemID);
             Assert.Contains("fadeInBlackScreenDone", run.Output);
             run.AssertNoExceptions();
         }

@@ -154,11 +154,24 @@ namespace Tests
         public void I7_QuickSlotKeyEquipsTheWeaponOfThatTrotterSlotOnly()
         {
             using GameRun run = new GameRun();
+            Vector3 Marker() => Object.FindFirstObjectByType<ChosenEquipmentMarker>().transform.position;
+            Vector3 QuickSlot(int i) => run.Visible("QuickSlot" + i).transform.position;
+
             run.Do("press PlayerControls.QuickInventory_Pos2", "wait 0.2");
             Assert.Null(Manager.getCurrentlyEquippedItem());
-            run.Do("press PlayerControls.QuickInventory_Pos1", "wait 0.2");
+            Assert.Equal(QuickSlot(1), Marker());
+            run.Do("press PlayerControls.MoveToPreviousChosenItem", "press PlayerControls.MoveToPreviousChosenItem", "wait 0.2");
+            Assert.Equal(QuickSlot(4), Marker());
+            run.Do("press PlayerControls.MoveToNextChosenItem", "wait 0.2");
+            Assert.Equal(QuickSlot(0), Marker());
             Assert.Equal("HandGun", Manager.getCurrentlyEquippedItem().ItemID);
             Assert.Equal(0, GameCommon.Instance.GameState.CurrentlyEquippedSlotReference.Index);
+
+            // Unequipped (a hold of Reload), Shoot equips the chosen gun again.
+            run.Do("hold PlayerControls.Reload 1", "wait 0.2");
+            Assert.Null(Manager.getCurrentlyEquippedItem());
+            run.Do("press Shoot", "wait 0.2");
+            Assert.Equal("HandGun", Manager.getCurrentlyEquippedItem().ItemID);
             run.AssertNoExceptions();
         }
 

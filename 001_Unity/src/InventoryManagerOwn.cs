@@ -43,6 +43,7 @@ public class InventoryManagerOwn : InventoryInputManager
     [SerializeField] private RectTransform dropAreaRectTransform;
 
     private TrotterInventoryDisplay trotterInventoryDisplay;
+    private QuickInventoryDisplay quickInventoryDisplay;
     private float inventoryTransitionTime = 0.3f;
     private RectTransform trotterInventoryDisplayRectTransform;
     private InventoryOwn hotSpotInventory;
@@ -125,9 +126,7 @@ public class InventoryManagerOwn : InventoryInputManager
 
         trotterInventoryDisplay = GetComponentInChildren<TrotterInventoryDisplay>();
         trotterInventoryDisplayRectTransform = trotterInventoryDisplay.GetComponent<RectTransform>();
-
-        // This runs in Awake, before Start has loaded any backpack contents.
-        updateEquippedItemFromSavedReference();
+        quickInventoryDisplay = FindFirstObjectByType<QuickInventoryDisplay>();
 
         hotSpotInventoryNameObject = GetComponentInChildren<HotSpotInventoryNameObject>(true);
 
@@ -147,8 +146,8 @@ public class InventoryManagerOwn : InventoryInputManager
         closeHotSpotInventoryDisplay();
 
         updateInventoryDueToBackpack();
-
-
+        // Runs once the backpack contents are loaded, so a saved backpack reference finds its item.
+        updateEquippedItemFromSavedReference();
     }
 
     public SavedInventory createSavedInventoryForCurrentInventory()
@@ -521,13 +520,19 @@ public class InventoryManagerOwn : InventoryInputManager
 
     }
 
-    /// <summary>
-    /// The quick slots are the trotter's slots: choosing one equips it, as a drop on the equipped
-    /// slot does, when it holds an item that can be equipped.
-    /// </summary>
     private void OnSetChosenIndexEvent(SetChosenIndexEvent e)
     {
-        InventorySlot chosenSlot = trotterInventoryDisplay.SlotContainer[e.WantedIndex];
+        quickInventoryDisplay.setChosenSlotIndex(e.WantedIndex);
+        equipChosenSlot();
+    }
+
+    /// <summary>
+    /// The quick slots are the trotter's slots: the chosen one is equipped, as a drop on the
+    /// equipped slot does, when it holds an item that can be equipped.
+    /// </summary>
+    private void equipChosenSlot()
+    {
+        InventorySlot chosenSlot = trotterInventoryDisplay.SlotContainer[quickInventoryDisplay.ChosenSlotIndex];
         if (equippedSlot.canEquipItem(chosenSlot.CurrentItem))
         {
             equipSlot(chosenSlot);
@@ -551,8 +556,17 @@ public class InventoryManagerOwn : InventoryInputManager
         }
     }
 
+    /// <summary>
+    /// A slot still equipped (its weapon put away while carrying) is equipped again; with nothing
+    /// equipped, the chosen quick slot is.
+    /// </summary>
     private void OnReequipChosenEvent(ReequipChosenEvent e)
     {
+        if (equippedSlot.CurrentlyEquippedSlot == null)
+        {
+            equipChosenSlot();
+            return;
+        }
         equipSlot(equippedSlot.CurrentlyEquippedSlot, true);
     }
 
@@ -757,12 +771,12 @@ public class InventoryManagerOwn : InventoryInputManager
 
     private void OnMovePrevChosenIndexAction(InputAction.CallbackContext context)
     {
-
+        Events.instance.Call(new SetChosenIndexEvent(quickInventoryDisplay.ChosenSlotIndex - 1));
     }
 
     private void OnMoveNextChosenIndexAction(InputAction.CallbackContext context)
     {
-
+        Events.instance.Call(new SetChosenIndexEvent(quickInventoryDisplay.ChosenSlotIndex + 1));
     }
 
     private void OnMoveToNextInventoryAction(InputAction.CallbackContext context)
@@ -1140,8 +1154,15 @@ public class InventoryManagerOwn : InventoryInputManager
 
 
 
+    /// <summary>
+    /// The slot the saved reference names is equipped again when it still holds a weapon.
+    /// </summary>
     private void updateEquippedItemFromSavedReference()
     {
-
+        ItemSlotReference reference = GameCommon.Instance.GameState.CurrentlyEquippedSlotReference;
+        if (getEquippedItemFromItemSlotReference(reference) != null)
+        {
+            equipSlot((reference.InventoryId == InventoryId.Trotter ? trotterInventoryDisplay : mainInventoryDisplay).SlotContainer[reference.Index]);
+        }
     }
 }

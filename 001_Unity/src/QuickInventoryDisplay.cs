@@ -1,4 +1,5 @@
 using MoreMountains.InventoryEngine;
+using ZenbeNia;
 using UnityEngine;
 
 /// <summary>
@@ -32,6 +33,51 @@ public class QuickInventoryDisplay : InventoryDisplay
     public InventorySlotOwn getChosenInventorySlot()
     {
         return (InventorySlotOwn)SlotContainer[chosenSlotIndex];
+    }
+
+    /// <summary>
+    /// Chooses the slot at the index, one step past either end wrapping round, and puts the marker over it.
+    /// </summary>
+    public void setChosenSlotIndex(int index)
+    {
+        chosenSlotIndex = (index + SlotContainer.Count) % SlotContainer.Count;
+        currentlyChosenItemSlot = getChosenInventorySlot();
+        chosenEquipmentMarkerRectTransform.position = currentlyChosenItemSlot.transform.position;
+    }
+
+    /// <summary>
+    /// The chosen slot follows the equipped item when a quick slot holds it; otherwise it stays.
+    /// </summary>
+    private void OnUpdateQuickInventoryEvent(UpdateQuickInventoryEvent e)
+    {
+        currentlyEqippedItem = GameCommon.Instance.InventoryManager.getCurrentlyEquippedItem();
+        int equippedIndex = SlotContainer.FindIndex(slot => slot.CurrentItem != null && slot.CurrentItem == currentlyEqippedItem);
+        setChosenSlotIndex(equippedIndex >= 0 ? equippedIndex : chosenSlotIndex);
+    }
+
+    /// <summary>
+    /// Hides or shows every child, so this display keeps listening while hidden.
+    /// </summary>
+    private void OnEnableQuickInventoryEvent(EnableQuickInventoryEvent e)
+    {
+        foreach (Transform child in transform)
+        {
+            child.gameObject.SetActive(e.ShouldBeEnabled);
+        }
+    }
+
+    protected override void OnEnable()
+    {
+        base.OnEnable();
+        Events.instance.AddListener<UpdateQuickInventoryEvent>(OnUpdateQuickInventoryEvent);
+        Events.instance.AddListener<EnableQuickInventoryEvent>(OnEnableQuickInventoryEvent);
+    }
+
+    protected override void OnDisable()
+    {
+        base.OnDisable();
+        Events.instance.RemoveListener<UpdateQuickInventoryEvent>(OnUpdateQuickInventoryEvent);
+        Events.instance.RemoveListener<EnableQuickInventoryEvent>(OnEnableQuickInventoryEvent);
     }
 
     /// <summary>
