@@ -38,7 +38,7 @@ namespace Start
 
         /// <summary>
         /// Gives a projectile weapon its aim, with a reticle on its own overlay canvas that follows the mouse, and a
-        /// pool of bullets, fired from 0.5 in front of it.
+        /// fixed pool of bullets (its first is fired again when all are in flight), fired from 0.5 in front of it.
         /// </summary>
         private static void Arm(ProjectileWeaponOwn weapon)
         {
@@ -46,9 +46,10 @@ namespace Start
             WeaponAim3DOwn aim = weapon.gameObject.AddComponent<WeaponAim3DOwn>();
             aim.ReticleType = WeaponAim.ReticleTypes.UI;
             aim.Reticle = reticle;
-            MMSimpleObjectPooler pool = weapon.gameObject.AddComponent<MMSimpleObjectPooler>();
+            RotatedObjectPooler pool = weapon.gameObject.AddComponent<RotatedObjectPooler>();
             pool.GameObjectToPool = bullet;
-            pool.PoolSize = 10;
+            pool.PoolSize = 5;
+            pool.PoolCanExpand = false;
         }
 
         /// <summary>

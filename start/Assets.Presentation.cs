@@ -1,4 +1,4 @@
-// The presentation's prefabs: the footprint decal, the pooled hit feedback and the effect objects EffectHandler
+// The presentation's prefabs: the footprint decal, the pooled hit feedback, the wood debris feedback and the effect objects EffectHandler
 // loads from "EffectObjects".
 using MoreMountains.Feedbacks;
 using UnityEngine;
@@ -14,6 +14,10 @@ namespace Start
         /// <summary>The feedback played where a bullet hits wood, taken from its pool.</summary>
         public static MMF_Player WoodHit;
 
+        /// <summary>What a destroyed wooden wall spawns: a feedback that takes the wood debris from its pool.</summary>
+        public static MMF_Player WoodDestroyed;
+        public static GameObject WoodDebris;
+
         private static void RegisterPresentation()
         {
             Footprint = new GameObject("Footprint");
@@ -23,6 +27,11 @@ namespace Start
             WoodHit = Make.Feedback("WoodHitFeedback", null, 0.5f);
             WoodHit.gameObject.AddComponent<PooledResourceObject>().poolId = PoolId.Feedback_hittingWood;
             WoodHit.gameObject.AddComponent<FeedbackQueueObject>().queueKey = 1;
+
+            WoodDebris = new GameObject("WoodObjectDestroyed");
+            WoodDebris.AddComponent<ParticleSystem>();
+            WoodDestroyed = Make.Feedback("WoodDestroyedFeedback", null, 0.5f);
+            WoodDestroyed.FeedbacksList.Insert(0, new SpawnPooledObjectFeedback { poolId = PoolId.WoodObjectDestroyed, GameObjectToInstantiate = WoodDebris });
 
             MMF_Player pickup = Make.Feedback("ItemPickupEffect", null, 0.5f);
             pickup.gameObject.AddComponent<EffectObjectMMFeedbacks>().Set("effectId", EffectId.ItemPickup).feedbackPlayer = pickup;

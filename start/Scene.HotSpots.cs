@@ -277,7 +277,7 @@ namespace Start
             StateAction<SendOverrideMusicEventHotSpotStateAction>(states[HotSpotStateId.Deactivating], HotSpotStateActionType.OnEnter).overrideType = OverrideBackgroundMusicType.StopPlayingOverriden;
 
             PortableTurretHotSpot turret = Spot<PortableTurretHotSpot>(HotSpotRow.Slot.Turret, "Turret", new Vector3(0.8f, 1.2f, 0.8f), "Portable turret");
-            turret.gameObject.AddComponent<Rigidbody>().isKinematic = true;
+            turret.gameObject.AddComponent<Rigidbody>();
             turret.gameObject.AddComponent<ColliderCollector>();
             turret.gameObject.AddComponent<MovableObject>();
             Wobble(turret);

@@ -82,16 +82,19 @@ namespace Start
             wind.pole2 = poles[2].connectionPoints[0].transform;
         }
 
-        /// <summary>The effect handler, the resource handler with a pool, and a crate whose hits take feedbacks from it.</summary>
+        /// <summary>The effect handler, the resource handler with its pools, and walls whose hits and destruction take feedbacks from them.</summary>
         private void BuildEffects()
         {
             Make.Object("EffectHandler").AddComponent<EffectHandler>();
             ResourceHandler resources = Object.FindFirstObjectByType<ResourceHandler>(FindObjectsInactive.Include) ?? Make.Object("ResourceHandler").AddComponent<ResourceHandler>();
-            SimpleObjectPoolerOwn pool = Make.Object("WoodHitPool", resources.transform).AddComponent<SimpleObjectPoolerOwn>();
-            pool.poolId = PoolId.Feedback_hittingWood;
-            pool.GameObjectToPool = Assets.WoodHit.gameObject;
-            pool.PoolSize = 3;
-            pool.PoolCanExpand = false;
+            foreach ((PoolId id, GameObject pooled) in new[] { (PoolId.Feedback_hittingWood, Assets.WoodHit.gameObject), (PoolId.WoodObjectDestroyed, Assets.WoodDebris) })
+            {
+                SimpleObjectPoolerOwn pool = Make.Object(id + "Pool", resources.transform).AddComponent<SimpleObjectPoolerOwn>();
+                pool.poolId = id;
+                pool.GameObjectToPool = pooled;
+                pool.PoolSize = 3;
+                pool.PoolCanExpand = false;
+            }
 
             // Shootable walls under the temporary wall handler, south-west of the start: a wooden crate and a plank wall.
             GameObject walls = Make.Object("TempWalls");
@@ -104,6 +107,11 @@ namespace Start
                 ReactActionSpawnMMFPlayer hit = wall.AddComponent<ReactActionSpawnMMFPlayer>();
                 hit.objectToSpawn = Assets.WoodHit;
                 hit.randomScaleRange = Vector2.one;
+                // Destroyed, the wall spawns the debris feedback and goes.
+                ReactActionSpawnMMFPlayer destroyed = wall.AddComponent<ReactActionSpawnMMFPlayer>().Set("type", ReactOnProjectileType.DESTROYED);
+                destroyed.objectToSpawn = Assets.WoodDestroyed;
+                destroyed.randomScaleRange = Vector2.one;
+                wall.AddComponent<ReactActionDisableObject>().Set("type", ReactOnProjectileType.DESTROYED);
             }
         }
 

@@ -171,12 +171,19 @@ namespace Tests
             using GameRun run = Armed();
             GameObject crate = GameObject.Find("WoodenCrate");
 
-            run.Do(MouseAt("WoodenCrate"), "wait 0.3", "press Shoot", "wait 0.3", "press Shoot", "wait 0.1");
+            run.Do(MouseAt("WoodenCrate"), "wait 0.3", "press Shoot", "wait 0.3", "press Shoot", "wait 0.3");
             MMF_Player[] played = crate.GetComponentsInChildren<MMF_Player>();
-            Assert.NotEmpty(played);
+            Assert.Equal(2, played.Select(p => p.name).Distinct().Count());
+            Assert.Null(GameObject.Find("WoodHitFeedback-2"));
             Assert.All(played, p => Assert.StartsWith("WoodHitFeedback-", p.name));
             Assert.Contains(played, p => p.IsPlaying);
             Assert.True(Vector3.Distance(crate.transform.position, played[0].transform.position) < 1.5f);
+
+            // The third hit destroys the crate: its debris comes from its pool where the crate stood.
+            run.Do("press Shoot", "wait 0.3");
+            Assert.False(crate.activeSelf);
+            GameObject debris = GameObject.Find("WoodObjectDestroyed-0");
+            Assert.True(Vector3.Distance(crate.transform.position, debris.transform.position) < 1.5f);
 
             Events.instance.Call(new PlayEffectEvent(EffectId.ItemPickup, new Vector3(1f, 0f, 2f), Quaternion.identity));
             EffectObjectMMFeedbacks effect = Object.FindFirstObjectByType<EffectObjectMMFeedbacks>();
@@ -186,20 +193,19 @@ namespace Tests
         }
 
         [Fact]
-        public void P6_AFullRotatedPoolHandsOutItsFirstObjectAgainSwitchedOff()
+        public void P6_WithEveryBulletInFlightTheGunFiresItsFirstBulletAgain()
         {
-            using GameRun run = new GameRun(closeDemoMenu: false);
-            RotatedObjectPooler pooler = new GameObject("BulletPool").AddComponent<RotatedObjectPooler>();
-            pooler.GameObjectToPool = new GameObject("Bullet");
-            pooler.PoolSize = 2;
-            pooler.PoolCanExpand = false;
-            pooler.FillObjectPool();
+            using GameRun run = Armed();
+            run.Do("mouse 1800 900", "wait 0.3");
+            for (int shot = 0; shot < 6; shot++)
+            {
+                run.Do("press Shoot", "wait 0.3");
+            }
 
-            GameObject first = pooler.GetPooledGameObject();
-            first.SetActive(true);
-            pooler.GetPooledGameObject().SetActive(true);
-            Assert.Same(first, pooler.GetPooledGameObject());
-            Assert.False(first.activeSelf);
+            Transform[] bullets = GameObject.Find("[MMSimpleObjectPooler] Bullet").GetComponentsInChildren<Transform>().Where(t => t.name.StartsWith("Bullet-")).ToArray();
+            Assert.Equal(5, bullets.Length);
+            Vector3 player = GameCommon.Instance.PlayerCharacter.transform.position;
+            Assert.Equal("Bullet-0", bullets.OrderBy(b => Vector3.Distance(player, b.position)).First().name);
             run.AssertNoExceptions();
         }
 

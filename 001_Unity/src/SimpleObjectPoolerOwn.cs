@@ -17,6 +17,7 @@ public class SimpleObjectPoolerOwn : MMSimpleObjectPooler {
            {
                o.SetActive(true);
            }
+           StartCoroutine(disableObjects());
        }
 
 
