@@ -1,5 +1,5 @@
-// The presentation's prefabs: the footprint decal, the pooled hit feedback, the wood debris feedback and the effect objects EffectHandler
-// loads from "EffectObjects".
+// The presentation's prefabs: the footprint decal, the pooled hit feedback, the wood debris feedback and the effect
+// objects EffectHandler loads from "EffectObjects".
 using MoreMountains.Feedbacks;
 using UnityEngine;
 using UnityEngine.Rendering.Universal;

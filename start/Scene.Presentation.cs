@@ -82,7 +82,10 @@ namespace Start
             wind.pole2 = poles[2].connectionPoints[0].transform;
         }
 
-        /// <summary>The effect handler, the resource handler with its pools, and walls whose hits and destruction take feedbacks from them.</summary>
+        /// <summary>
+        /// The effect handler, the resource handler with its pools, and walls whose hits and destruction take feedbacks
+        /// from them.
+        /// </summary>
         private void BuildEffects()
         {
             Make.Object("EffectHandler").AddComponent<EffectHandler>();
