@@ -170,6 +170,9 @@ namespace Start
                 case "state":
                     State();
                     break;
+                case "look":
+                    Look(string.Join(" ", a));
+                    break;
                 case "quit":
                     QuitRequested = true;
                     break;
@@ -306,7 +309,22 @@ namespace Start
             foreach (Transform child in t) PrintUi(child, depth + 1);
         }
 
-        /// <summary>The main state, camera mode, player position and the inventories.</summary>
+        /// <summary>A world object: where it stands, whether it is active, the screen point of the ground under it
+        /// (where the mouse aim lands) and its active children.</summary>
+        public void Look(string name)
+        {
+            Transform t = UnityEngine.Object.FindObjectsByType<Transform>(FindObjectsInactive.Include, FindObjectsSortMode.None).FirstOrDefault(x => x.name == name);
+            if (t == null)
+            {
+                output.WriteLine("? no object " + name);
+                return;
+            }
+            Vector3 ground = Camera.main.WorldToScreenPoint(Vector3.Scale(t.position, new Vector3(1f, 0f, 1f)));
+            output.WriteLine(name + ": " + t.position + (t.gameObject.activeInHierarchy ? " active" : " inactive") + ", ground on screen " + F(ground.x) + " " + F(ground.y)
+                + "; active children: " + string.Join(" ", t.Cast<Transform>().Where(c => c.gameObject.activeSelf).Select(c => c.name)));
+        }
+
+        /// <summary>The main state, camera mode, player position, the quick slots and the inventories.</summary>
         public void State()
         {
             MainStateHandler main = MainStateHandler.instance;
@@ -339,6 +357,14 @@ namespace Start
             {
                 IEnumerable<InputActionMap> maps = common.PlayerInputActions.asset.actionMaps.Concat(common.PauseInputActions.asset.actionMaps);
                 output.WriteLine("input maps on: " + string.Join(" ", maps.Where(m => m.enabled).Select(m => m.name)));
+            }
+            QuickInventoryDisplay quick = UnityEngine.Object.FindFirstObjectByType<QuickInventoryDisplay>();
+            if (quick != null && common != null)
+            {
+                Vector3 marker = quick.GetComponentInChildren<ChosenEquipmentMarker>(true).transform.position;
+                InventorySlot over = quick.SlotContainer.FirstOrDefault(slot => slot.transform.position == marker);
+                InventoryItem equipped = common.InventoryManager.getCurrentlyEquippedItem();
+                output.WriteLine("quick slots: marker over " + (over != null ? over.name : "none") + "; equipped " + (equipped != null ? equipped.ItemID : "none"));
             }
             foreach (Inventory inventory in UnityEngine.Object.FindObjectsByType<Inventory>(FindObjectsSortMode.None))
             {
