@@ -319,10 +319,13 @@ namespace Start
                 output.WriteLine("? no object " + name);
                 return;
             }
-            Vector3 ground = Camera.main.WorldToScreenPoint(Vector3.Scale(t.position, new Vector3(1f, 0f, 1f)));
+            Vector3 ground = GroundOnScreen(t.position);
             output.WriteLine(name + ": " + t.position + (t.gameObject.activeInHierarchy ? " active" : " inactive") + ", ground on screen " + F(ground.x) + " " + F(ground.y)
                 + "; active children: " + string.Join(" ", t.Cast<Transform>().Where(c => c.gameObject.activeSelf).Select(c => c.name)));
         }
+
+        /// <summary>The screen point of the ground under a world position: where the mouse aim lands on it.</summary>
+        public static Vector3 GroundOnScreen(Vector3 position) => Camera.main.WorldToScreenPoint(Vector3.Scale(position, new Vector3(1f, 0f, 1f)));
 
         /// <summary>The main state, camera mode, player position, the quick slots and the inventories.</summary>
         public void State()

@@ -161,7 +161,7 @@ namespace Tests
         /// <summary>Points the mouse at the ground under a world object (where the mouse aim lands).</summary>
         private static string MouseAt(string name)
         {
-            Vector3 p = Camera.main.WorldToScreenPoint(Vector3.Scale(GameObject.Find(name).transform.position, new Vector3(1f, 0f, 1f)));
+            Vector3 p = Host.GroundOnScreen(GameObject.Find(name).transform.position);
             return "mouse " + p.x.ToString(CultureInfo.InvariantCulture) + " " + p.y.ToString(CultureInfo.InvariantCulture);
         }
 
