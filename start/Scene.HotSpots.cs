@@ -35,10 +35,8 @@ namespace Start
             Make.Object("MultipleAction", main).AddComponent<MultipleActionMenuState>();
             Make.Object("SelectItemMenu", main).AddComponent<SelectItemMenuState>();
             Make.Object("LootMenu", main).AddComponent<LootMenuState>();
-            if (Object.FindFirstObjectByType<ResourceHandler>(FindObjectsInactive.Include) == null)
-            {
-                Make.Object("ResourceHandler").AddComponent<ResourceHandler>();
-            }
+            // The menus' item prefabs come from it; the effects part adds its pools.
+            Make.Object("ResourceHandler").AddComponent<ResourceHandler>();
             // The menus go under the stage screens and the fader, as drawn in the level.
             int under = canvas.Find("DemoMenu").GetSiblingIndex();
             BuildMultipleActionMenu().SetSiblingIndex(under);
@@ -351,26 +349,25 @@ namespace Start
         /// <summary>Closed, IsOpening (0.5 s, then Opened), Opened, IsClosing (0.5 s, then Closed).</summary>
         private static Dictionary<HotSpotStateId, HotSpotStateObject> OpeningStates(HotSpot spot, HotSpotStateId initial)
         {
-            spot.Set("initialState", initial);
-            return new Dictionary<HotSpotStateId, HotSpotStateObject>
-            {
-                [HotSpotStateId.Closed] = State(spot, HotSpotStateId.Closed),
-                [HotSpotStateId.IsOpening] = State(spot, HotSpotStateId.IsOpening, 0.5f, HotSpotStateId.Opened),
-                [HotSpotStateId.Opened] = State(spot, HotSpotStateId.Opened),
-                [HotSpotStateId.IsClosing] = State(spot, HotSpotStateId.IsClosing, 0.5f, HotSpotStateId.Closed),
-            };
+            return CycleStates(spot, initial, HotSpotStateId.Closed, HotSpotStateId.IsOpening, HotSpotStateId.Opened, HotSpotStateId.IsClosing);
         }
 
         /// <summary>Deactivated, Activating (0.5 s, then Activated), Activated, Deactivating (0.5 s, then Deactivated).</summary>
         private static Dictionary<HotSpotStateId, HotSpotStateObject> ToggleStates(HotSpot spot)
         {
-            spot.Set("initialState", HotSpotStateId.Deactivated);
+            return CycleStates(spot, HotSpotStateId.Deactivated, HotSpotStateId.Deactivated, HotSpotStateId.Activating, HotSpotStateId.Activated, HotSpotStateId.Deactivating);
+        }
+
+        /// <summary>Two resting states, each reached through a 0.5 s passing state that steps on to it by itself.</summary>
+        private static Dictionary<HotSpotStateId, HotSpotStateObject> CycleStates(HotSpot spot, HotSpotStateId initial, HotSpotStateId off, HotSpotStateId turningOn, HotSpotStateId on, HotSpotStateId turningOff)
+        {
+            spot.Set("initialState", initial);
             return new Dictionary<HotSpotStateId, HotSpotStateObject>
             {
-                [HotSpotStateId.Deactivated] = State(spot, HotSpotStateId.Deactivated),
-                [HotSpotStateId.Activating] = State(spot, HotSpotStateId.Activating, 0.5f, HotSpotStateId.Activated),
-                [HotSpotStateId.Activated] = State(spot, HotSpotStateId.Activated),
-                [HotSpotStateId.Deactivating] = State(spot, HotSpotStateId.Deactivating, 0.5f, HotSpotStateId.Deactivated),
+                [off] = State(spot, off),
+                [turningOn] = State(spot, turningOn, 0.5f, on),
+                [on] = State(spot, on),
+                [turningOff] = State(spot, turningOff, 0.5f, off),
             };
         }
 

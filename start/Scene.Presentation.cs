@@ -83,13 +83,13 @@ namespace Start
         }
 
         /// <summary>
-        /// The effect handler, the resource handler with its pools, and walls whose hits and destruction take feedbacks
-        /// from them.
+        /// The effect handler, the resource handler's pools (the hotspots part made the handler), and walls whose hits
+        /// and destruction take feedbacks from them.
         /// </summary>
         private void BuildEffects()
         {
             Make.Object("EffectHandler").AddComponent<EffectHandler>();
-            ResourceHandler resources = Object.FindFirstObjectByType<ResourceHandler>(FindObjectsInactive.Include) ?? Make.Object("ResourceHandler").AddComponent<ResourceHandler>();
+            ResourceHandler resources = Object.FindFirstObjectByType<ResourceHandler>(FindObjectsInactive.Include);
             foreach ((PoolId id, GameObject pooled) in new[] { (PoolId.Feedback_hittingWood, Assets.WoodHit.gameObject), (PoolId.WoodObjectDestroyed, Assets.WoodDebris) })
             {
                 SimpleObjectPoolerOwn pool = Make.Object(id + "Pool", resources.transform).AddComponent<SimpleObjectPoolerOwn>();

@@ -4,7 +4,6 @@ using MoreMountains.Feedbacks;
 using MoreMountains.InventoryEngine;
 using MoreMountains.Tools;
 using MoreMountains.TopDownEngine;
-using TMPro;
 using UnityEngine;
 using Xunit;
 
@@ -14,8 +13,6 @@ namespace Tests
     public class CombatTests
     {
         private static T Find<T>(string name) where T : Component => GameObject.Find(name).GetComponent<T>();
-
-        private static string Text(GameRun run, string name) => run.Visible(name).GetComponent<TMP_Text>().text;
 
         private static int Count(string name) => EngineLoop.AllGameObjects.Count(g => g.name == name && g.activeInHierarchy);
 
@@ -38,18 +35,18 @@ namespace Tests
         public void C1_ShotsSpendTheInventorysAmmoAndReloadRefillsTheMagazine()
         {
             using GameRun run = Armed();
-            Assert.Equal("12/12", Text(run, "AmmoLeftInMag"));
-            Assert.Equal("TOTAL 24", Text(run, "AmmoTotal"));
+            Assert.Equal("12/12", run.Text("AmmoLeftInMag"));
+            Assert.Equal("TOTAL 24", run.Text("AmmoTotal"));
 
             run.Do("press Shoot", "wait 0.3", "press Shoot", "wait 0.3");
-            Assert.Equal("10/12", Text(run, "AmmoLeftInMag"));
-            Assert.Equal("TOTAL 22", Text(run, "AmmoTotal"));
+            Assert.Equal("10/12", run.Text("AmmoLeftInMag"));
+            Assert.Equal("TOTAL 22", run.Text("AmmoTotal"));
             Assert.Contains("1:Ammo9MMx22", run.Do("state"));
 
             run.Do("press PlayerControls.Reload", "wait 1.5");
             Assert.Contains("Reload", run.Output);
-            Assert.Equal("12/12", Text(run, "AmmoLeftInMag"));
-            Assert.Equal("TOTAL 22", Text(run, "AmmoTotal"));
+            Assert.Equal("12/12", run.Text("AmmoLeftInMag"));
+            Assert.Equal("TOTAL 22", run.Text("AmmoTotal"));
             run.AssertNoExceptions();
         }
 
@@ -107,13 +104,13 @@ namespace Tests
             Assert.Null(GameObject.Find("Barrel"));
             Assert.Null(GameObject.Find("Crate"));
             Assert.True(GameObject.Find("CrateBroken").transform.position.x > 0.1f, "the explosion pushed the pieces");
-            Assert.Equal("80/100", Text(run, "HealthText"));
+            Assert.Equal("80/100", run.Text("HealthText"));
             Assert.True(fuseLit);
             Assert.NotNull(GameObject.Find("Barrel2"));
 
             run.Do("wait 1");
             Assert.Null(GameObject.Find("Barrel2"));
-            Assert.Equal("60/100", Text(run, "HealthText"));
+            Assert.Equal("60/100", run.Text("HealthText"));
             Assert.Equal(2, Count("ExplosionEffect(Clone)"));
             run.AssertNoExceptions();
         }
@@ -179,7 +176,7 @@ namespace Tests
             Assert.Equal(0.15f, backpack.position.y, 1);
             Assert.Equal(1, dropped);
             Assert.Equal(CameraModeId.Action, CameraManager.Instance.CameraModeId);
-            Assert.Equal("11/12", Text(run, "AmmoLeftInMag"));
+            Assert.Equal("11/12", run.Text("AmmoLeftInMag"));
             run.AssertNoExceptions();
         }
 
@@ -250,11 +247,11 @@ namespace Tests
             using GameRun run = new GameRun();
             Inventory.FindInventory("TrotterInventory", GameCommon.PLAYER_ID).Content[1].Quantity = 5;
             run.Do("press PlayerControls.QuickInventory_Pos1", "wait 1.5", "press Shoot", "wait 0.3", "press Shoot", "wait 0.3");
-            Assert.Equal("3/12", Text(run, "AmmoLeftInMag"));
+            Assert.Equal("3/12", run.Text("AmmoLeftInMag"));
 
             run.Do("press PlayerControls.Reload", "wait 1.5");
-            Assert.Equal("3/12", Text(run, "AmmoLeftInMag"));
-            Assert.Equal("TOTAL 3", Text(run, "AmmoTotal"));
+            Assert.Equal("3/12", run.Text("AmmoLeftInMag"));
+            Assert.Equal("TOTAL 3", run.Text("AmmoTotal"));
 
             run.Do("press Shoot", "wait 0.3", "press Shoot", "wait 0.3", "press Shoot", "wait 0.3");
             Assert.Null(Inventory.FindInventory("TrotterInventory", GameCommon.PLAYER_ID).Content[1]);
@@ -262,7 +259,7 @@ namespace Tests
             GameObject.Find("HandGunWeapon").GetComponent<Weapon>().WeaponReloadNeededMMFeedback.Events.OnComplete.AddListener(() => reloadNeeded = true);
             run.Do("press Shoot", "wait 0.3");
             Assert.True(reloadNeeded);
-            Assert.Equal("0/12", Text(run, "AmmoLeftInMag"));
+            Assert.Equal("0/12", run.Text("AmmoLeftInMag"));
             run.AssertNoExceptions();
         }
     }

@@ -47,6 +47,9 @@ namespace Tests
         /// <summary>The visible UI object with that name, or null.</summary>
         public GameObject Visible(string name) => Host.FindUi(name);
 
+        /// <summary>The text shown by the visible UI object with that name.</summary>
+        public string Text(string name) => Visible(name).GetComponent<TMPro.TMP_Text>().text;
+
         /// <summary>No MonoBehaviour message, coroutine or input callback threw during the run.</summary>
         public void AssertNoExceptions()
         {

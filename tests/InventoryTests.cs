@@ -1,6 +1,5 @@
 using System.Linq;
 using MoreMountains.InventoryEngine;
-using TMPro;
 using UnityEngine;
 using Xunit;
 
@@ -15,8 +14,6 @@ namespace Tests
         private static string[] Items(string inventory) => Inventory.FindInventory(inventory, GameCommon.PLAYER_ID).Content.Select(i => i?.ItemID).ToArray();
 
         private static string[] Trotter => Items("TrotterInventory");
-
-        private static string Text(GameRun run, string name) => run.Visible(name).GetComponent<TMP_Text>().text;
 
         /// <summary>A run in play with the inventory opened.</summary>
         private static GameRun Opened()
@@ -120,8 +117,8 @@ namespace Tests
             Assert.Equal("HANDGUN", GameCommon.Instance.PlayerCharacter.getCurrentWeapon().WeaponName);
             Assert.IsType<InventoryWeaponOwn>(Manager.getCurrentlyEquippedItem());
             Assert.Equal(InventoryId.Trotter, GameCommon.Instance.GameState.CurrentlyEquippedSlotReference.InventoryId);
-            Assert.Equal("MAG 12", Text(run, "MagSize"));
-            Assert.Equal("TOTAL 24", Text(run, "AmmoTotal"));
+            Assert.Equal("MAG 12", run.Text("MagSize"));
+            Assert.Equal("TOTAL 24", run.Text("AmmoTotal"));
             Assert.NotNull(run.Visible("EquippedItem"));
 
             run.Do("press PlayerControls.OpenInventory", "wait 0.5", "click UnequipButton", "wait 0.3");
@@ -137,15 +134,15 @@ namespace Tests
         {
             using GameRun run = Opened();
             Assert.Contains("main state: InventoryInfo", run.Do("rclick TrotterSlot1", "wait 0.3", "state"));
-            Assert.Equal("9 MM AMMO", Text(run, "ItemName"));
-            Assert.Equal("AMMO", Text(run, "ShortDescription"));
-            Assert.Equal("Rounds for the handgun.", Text(run, "Description"));
-            Assert.Equal("24", Text(run, "Quantity"));
+            Assert.Equal("9 MM AMMO", run.Text("ItemName"));
+            Assert.Equal("AMMO", run.Text("ShortDescription"));
+            Assert.Equal("Rounds for the handgun.", run.Text("Description"));
+            Assert.Equal("24", run.Text("Quantity"));
 
             Assert.Contains("main state: InventoryOpened", run.Do("click CloseInfoButton", "wait 0.3", "state"));
             Assert.Null(run.Visible("ItemName"));
             run.Do("press Inventory.Navigate -1 0", "press Inventory.ShowInfo", "wait 0.3");
-            Assert.Equal("HANDGUN", Text(run, "ItemName"));
+            Assert.Equal("HANDGUN", run.Text("ItemName"));
             Assert.Contains("main state: InventoryOpened", run.Do("press InventoryInfo.CloseInfo", "wait 0.3", "state"));
             run.AssertNoExceptions();
         }

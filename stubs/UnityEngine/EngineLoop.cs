@@ -747,17 +747,17 @@ namespace UnityEngine
             {
                 fixedAccumulator -= Time.fixedDeltaTime;
                 Time.inFixedTimeStep = true;
-                foreach (MonoBehaviour mb in ActiveBehaviours()) if (mb.enableSent && started.Contains(mb)) CallMessage(mb, "FixedUpdate");
+                CallOnStarted("FixedUpdate");
                 PhysicsStepHook?.Invoke(Time.fixedDeltaTime);
                 Time.inFixedTimeStep = false;
                 RunCoroutines("fixed");
             }
 
             RunStarts();
-            foreach (MonoBehaviour mb in ActiveBehaviours()) if (mb.enableSent && started.Contains(mb)) CallMessage(mb, "Update");
+            CallOnStarted("Update");
             RunCoroutines("update");
             RunInvokes();
-            foreach (MonoBehaviour mb in ActiveBehaviours()) if (mb.enableSent && started.Contains(mb)) CallMessage(mb, "LateUpdate");
+            CallOnStarted("LateUpdate");
             LateFrameHook?.Invoke();
             RunCoroutines("end");
 
@@ -790,11 +790,12 @@ namespace UnityEngine
             }
         }
 
-        private static List<MonoBehaviour> ActiveBehaviours()
+        /// <summary>Calls the message on each started behaviour that is still enabled when its turn comes.</summary>
+        private static void CallOnStarted(string message)
         {
             List<MonoBehaviour> list = new List<MonoBehaviour>();
             foreach (MonoBehaviour mb in behaviours) if (!mb.isDestroyed && mb.enableSent) list.Add(mb);
-            return list;
+            foreach (MonoBehaviour mb in list) if (mb.enableSent && started.Contains(mb)) CallMessage(mb, message);
         }
     }
 }
