@@ -53,6 +53,11 @@ public class AIActionJumpAttack : AIActionDash
         // Guards against the dash restarting on every update while in this state.
         if (performedAction)
         {
+            Character character = _characterDash3D.GetComponentInParent<Character>();
+            if (character != null && character.MovementState.CurrentState != CharacterStates.MovementStates.Dashing)
+            {
+                enableAttackCollider(false);
+            }
             return;
         }
         
