@@ -132,8 +132,8 @@ public class CharacterPathfinderCrowdControl : CharacterPathfinder3D
             }
             if (!foundIssue)
             {
-                // Returns the world X/Z position of the probe, not a unit direction.
-                return new Vector2(testPosition.x, testPosition.z); //New move direction
+                // Returns the probe's unit direction as planar X/Z movement.
+                return new Vector2(dir.x, dir.z); //New move direction
             }
 
         }
@@ -150,8 +150,8 @@ public class CharacterPathfinderCrowdControl : CharacterPathfinder3D
     {
         Vector3 normalVector = new Vector3(newMovement.x, 0, newMovement.y);
         pointToCheckForEnemies = this.transform.position + normalVector * distanceFromTransformToCheck;
-        // The buffer is not cleared before this query, so hits beyond the new count can remain
-        // from an earlier query.
+        // Cleared before this query so hits from an earlier query do not remain.
+        emptyFoundColliders();
         Physics.OverlapSphereNonAlloc(pointToCheckForEnemies, radiusToCheck, foundColliders, LayerManager.EnemiesLayerMask);
 
         for (int i = 0; i < foundColliders.Length; i++)
