@@ -56,6 +56,17 @@ public class CustomCinemachineInputController : InputAxisControllerBase<CustomCi
         }
     }
 
+    protected override void OnDisable()
+    {
+        PlayerInputActions actions = GameCommon.Instance.PlayerInputActions;
+        if (actions != null)
+        {
+            actions.PlayerControls.CameraRotationOwn.performed -= OnLookPerformed;
+            actions.PlayerControls.CameraRotationOwn.canceled -= OnLookCanceled;
+        }
+        base.OnDisable();
+    }
+
     private void OnLookPerformed(InputAction.CallbackContext context)
     {
         lookInput = context.ReadValue<Vector2>();

@@ -59,6 +59,10 @@ namespace Unity.Cinemachine
             SynchronizeControllers();
         }
 
+        protected virtual void OnDisable()
+        {
+        }
+
         /// <summary>Adds each enabled controller's input to its axis.</summary>
         protected void UpdateControllers()
         {
