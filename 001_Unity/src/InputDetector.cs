@@ -19,6 +19,22 @@ public class InputDetector : MonoBehaviour
         initInputDevices();
     }
 
+    private void OnEnable()
+    {
+        InputSystem.onDeviceChange += onDeviceChange;
+        initInputDevices();
+    }
+
+    private void OnDisable()
+    {
+        InputSystem.onDeviceChange -= onDeviceChange;
+    }
+
+    private void onDeviceChange(InputDevice device, InputDeviceChange change)
+    {
+        initInputDevices();
+    }
+
     private void initInputDevices()
     {
         var devices = InputSystem.devices;

@@ -1,6 +1,7 @@
-// Stand-in for the Input System's devices (UnityEngine.InputSystem: InputSystem.devices, InputDevice, Mouse,
-// Keyboard, Gamepad; UnityEngine.InputSystem.Controls: ButtonControl, Vector2Control). Their state is the host's
-// typed input, applied through InputDriver (and the pointer position through PointerDriver).
+// Stand-in for the Input System's devices (UnityEngine.InputSystem: InputSystem.devices and onDeviceChange,
+// InputDeviceChange, InputDevice, Mouse, Keyboard, Gamepad; UnityEngine.InputSystem.Controls: ButtonControl,
+// Vector2Control). Their state is the host's typed input, applied through InputDriver (and the pointer position
+// through PointerDriver).
 using System.Collections.Generic;
 using UnityEngine.InputSystem.Controls;
 
@@ -89,5 +90,18 @@ namespace UnityEngine.InputSystem
     {
         /// <summary>The connected devices: the mouse, the keyboard and, if the host added one, a gamepad.</summary>
         public static IReadOnlyList<InputDevice> devices => InputDriver.devices;
+
+        /// <summary>Raised when the host connects a device.</summary>
+        public static event System.Action<InputDevice, InputDeviceChange> onDeviceChange;
+
+        internal static void DeviceChanged(InputDevice device, InputDeviceChange change) => onDeviceChange?.Invoke(device, change);
+
+        internal static void ForgetDeviceChangeListeners() => onDeviceChange = null;
+    }
+
+    /// <summary>What happened to a device.</summary>
+    public enum InputDeviceChange
+    {
+        Added
     }
 }

@@ -96,6 +96,7 @@ namespace UnityEngine.InputSystem
             {
                 gamepad = new Gamepad();
                 devices.Add(gamepad);
+                InputSystem.DeviceChanged(gamepad, InputDeviceChange.Added);
             }
             return gamepad;
         }
@@ -116,7 +117,10 @@ namespace UnityEngine.InputSystem
             pending.Add(() => control.Set(down));
         }
 
-        /// <summary>Forgets queued input, every action, key and button state and the gamepad; the pointer goes to (0, 0).</summary>
+        /// <summary>
+        /// Forgets queued input, every action, key and button state, the gamepad and the device change listeners; the
+        /// pointer goes to (0, 0).
+        /// </summary>
         public static void Reset()
         {
             pending.Clear();
@@ -128,6 +132,7 @@ namespace UnityEngine.InputSystem
             keyboard.leftShiftKey.Set(false);
             if (gamepad != null) devices.Remove(gamepad);
             gamepad = null;
+            InputSystem.ForgetDeviceChangeListeners();
             PointerDriver.ResetState();
         }
 
