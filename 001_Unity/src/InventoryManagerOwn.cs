@@ -963,7 +963,8 @@ public class InventoryManagerOwn : InventoryInputManager
 
     internal bool removeItemFromInventory(ItemId itemId, int amount = 1)
     {
-        InventorySlotOwn inventorySlot = findFirstInventorySlotWithItem(itemId);
+        List<InventorySlotOwn> heldSlots = getAllItemSlotsOfType(itemId);
+        InventorySlotOwn inventorySlot = heldSlots.Count > 0 ? heldSlots[0] : null;
         // Only the first matching slot is used. For example, two stacks of 3 cannot cover a
         // request for 5, even though 6 are held in total.
         if (inventorySlot != null && inventorySlot.CurrentItem.Quantity >= amount)
