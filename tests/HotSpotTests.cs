@@ -153,11 +153,17 @@ namespace Tests
             using GameRun run = new GameRun();
             const string open = "press MultipleActionMenu.ActivatePositive";
 
+            run.Do("press PlayerControls.QuickInventory_Pos1");
             Assert.Contains("OpenContainerMenuItem", Walk(run, Slot.Chest, OpenMenu, ShowMenu, "screen"));
             run.Do(open, "wait 0.2");
             Assert.Equal(MainStateId.HotSpotInventory, Main);
             Assert.Contains("inventory HotSpotInventory: 0:Applex2 1:WineBottlex1 2:WineBottlex1 3:Ammo22x30", run.Do("wait 0.5", "state"));
             Assert.Equal(MainStateId.InventoryOpened, Main);
+
+            // The equipped gun dropped onto an occupied container slot is refused: it stays where it was, equipped.
+            run.Do("drag TrotterSlot0 ContainerSlot0", "wait 1");
+            Assert.StartsWith("HandGunx1", Trotter);
+            Assert.Equal("HandGun", GameCommon.Instance.InventoryManager.getCurrentlyEquippedItem()?.ItemID);
 
             run.Do("key LeftShift down", "click ContainerSlot1", "key LeftShift up", "press Inventory.CloseInventory", "wait 1");
             Assert.Equal(HotSpotStateId.Closed, Spot(Slot.Chest).CurrentState);

@@ -155,11 +155,10 @@ public class InventorySlotOwn : InventorySlot, IOwnInventorySelectable
         }
 
         bool successfulMove = false;
-        // A cross-inventory move counts as a success even if MoveItemToInventory returns false.
+        // A cross-inventory move counts as a success only if MoveItemToInventory returns true.
         if (targetSlot.ParentInventoryDisplay != this.ParentInventoryDisplay)
         {
-            successfulMove = true;
-            this.ParentInventoryDisplay.TargetInventory.MoveItemToInventory(this.Index, targetSlot.ParentInventoryDisplay.TargetInventory, targetSlot.Index);
+            successfulMove = this.ParentInventoryDisplay.TargetInventory.MoveItemToInventory(this.Index, targetSlot.ParentInventoryDisplay.TargetInventory, targetSlot.Index);
 
         }
         else if (this.ParentInventoryDisplay.TargetInventory.MoveItem(this.Index, targetSlot.Index))
