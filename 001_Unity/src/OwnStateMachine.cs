@@ -108,6 +108,7 @@ public class OwnStateMachine<StateType> : MonoBehaviour, IFsm<StateType>
     {
         if (requestedChange != null)
         {
+            var request = requestedChange;
             // An unknown state logs an error but still clears the request and calls
             // stateHasChanged.
             if (allStates.TryGetValue(requestedChange.RequestedState, out var e))
@@ -128,7 +129,7 @@ public class OwnStateMachine<StateType> : MonoBehaviour, IFsm<StateType>
                         currentStateObject = e;
                         currentStateObject.setRequest(requestedChange);
                         e.EnterState();
-                        requestedChange.Granted_After?.Invoke();
+                        request.Granted_After?.Invoke();
                     }
                     else
                     {
@@ -140,7 +141,7 @@ public class OwnStateMachine<StateType> : MonoBehaviour, IFsm<StateType>
             {
                 Debug.LogError("State: " + requestedChange.RequestedState + " is not added to state machine.");
             }
-            requestedChange = null;
+            if (requestedChange == request) requestedChange = null;
             // Called whenever a request was consumed, including rejected, ignored and unknown
             // ones.
             stateHasChanged();
