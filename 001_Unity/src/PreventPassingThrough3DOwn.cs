@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 using MoreMountains.Feedbacks;
 using MoreMountains.Tools;
@@ -20,6 +21,9 @@ public class PreventPassingThrough3DOwn : MMPreventPassingThrough3D
 
     private RaycastHit[] raycastHits = new RaycastHit[5];
 
+    private static readonly IComparer<RaycastHit> hitDistanceComparer =
+        Comparer<RaycastHit>.Create((a, b) => a.distance.CompareTo(b.distance));
+
     private void Awake()
     {
         projectile = GetComponent<ProjectileOwn>();
@@ -38,6 +42,7 @@ public class PreventPassingThrough3DOwn : MMPreventPassingThrough3D
 
         int raycastHitsCount = Physics.RaycastNonAlloc(_positionLastFrame, _lastMovement, raycastHits, lastSquaredDistance, ObstaclesLayerMask.value);
         raycastHitsCount = Mathf.Min(raycastHits.Length, raycastHitsCount);
+        System.Array.Sort(raycastHits, 0, raycastHitsCount, hitDistanceComparer);
 
         for (int i = 0; i < raycastHitsCount; i++)
         {
@@ -66,11 +71,13 @@ public class PreventPassingThrough3DOwn : MMPreventPassingThrough3D
                     DamageData damageData = createDamageDataFromProjectile(hitInfo);
                     reactOnProjectile.OnProjectileHit(damageData);
                     handleBulletOnHit(hitInfo);
+                    break;
                 }
             }
             else if (hitInfo.collider.GetComponent<IgnoreProjectiles>() == null)
             {
                 handleBulletOnHit(hitInfo);
+                break;
             }
         }
 
