@@ -138,7 +138,10 @@ public class ReactOnProjectile : MonoBehaviour
         yield return new WaitForSeconds(delay);
         healthPoints = 0;
 
-        handleDetroyed(damageData);
+        if (objectCanBeDestroyed)
+        {
+            handleDetroyed(damageData);
+        }
     }
 
     internal bool shouldGiveDamageDueToType(DamageDataType damageType)
