@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using System.IO;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Serialization;
 using System.Text;
 using System.Threading;
 
@@ -13,6 +14,46 @@ public class SaveLoad
     }
 
     private static List<Thread> currentThreads = new List<Thread>();
+
+    private class SaveTypeBinder : ISerializationBinder
+    {
+        private readonly DefaultSerializationBinder inner = new DefaultSerializationBinder();
+
+        public System.Type BindToType(string assemblyName, string typeName)
+        {
+            System.Type type = inner.BindToType(assemblyName, typeName);
+            if (!IsAllowed(type))
+            {
+                throw new JsonSerializationException("Type not allowed in save data: " + typeName);
+            }
+            return type;
+        }
+
+        public void BindToName(System.Type serializedType, out string assemblyName, out string typeName)
+        {
+            inner.BindToName(serializedType, out assemblyName, out typeName);
+        }
+
+        private static bool IsAllowed(System.Type type)
+        {
+            if (type.IsArray)
+            {
+                return IsAllowed(type.GetElementType());
+            }
+            if (type.IsGenericType)
+            {
+                foreach (var arg in type.GetGenericArguments())
+                {
+                    if (!IsAllowed(arg)) return false;
+                }
+                type = type.GetGenericTypeDefinition();
+            }
+            if (type.Assembly == typeof(SaveLoad).Assembly) return true;
+            if (type.IsPrimitive || type.IsEnum || type == typeof(string)) return true;
+            if (type.Namespace == "System.Collections.Generic") return true;
+            return type.IsValueType && (type.Namespace == "System" || type.Namespace == "UnityEngine");
+        }
+    }
 
     public static void SaveObject(object objectToSave, string fileName, bool shouldZipFile = true)
     {
@@ -117,6 +158,7 @@ public class SaveLoad
         JsonSerializerSettings settings = new JsonSerializerSettings
         {
             TypeNameHandling = TypeNameHandling.Objects,
+            SerializationBinder = new SaveTypeBinder(),
         };
 
         return JsonConvert.DeserializeObject<T>(value, settings);
