@@ -184,8 +184,8 @@ public class SelectItemMenuHandler : MonoBehaviour
     private void OnEnable()
     {
         ZenbeNia.Events.instance.AddListener<ShowSelectItemMenuEvent>(this.OnShowSelectItemMenuEvent);
-        // These input handlers stay subscribed after disable, so they still run while the menu is
-        // hidden.
+        // These input handlers stay subscribed while the component is enabled, so they still run
+        // while the menu is hidden.
         GameCommon.Instance.PlayerInputActions.SelectItemMenu.Navigate.performed += this.OnInventoryNavigate;
         GameCommon.Instance.PlayerInputActions.SelectItemMenu.ChooseItem.performed += this.OnSelectItem;
     }
@@ -194,5 +194,7 @@ public class SelectItemMenuHandler : MonoBehaviour
     private void OnDisable()
     {
         ZenbeNia.Events.instance.RemoveListener<ShowSelectItemMenuEvent>(this.OnShowSelectItemMenuEvent);
+        GameCommon.Instance.PlayerInputActions.SelectItemMenu.Navigate.performed -= this.OnInventoryNavigate;
+        GameCommon.Instance.PlayerInputActions.SelectItemMenu.ChooseItem.performed -= this.OnSelectItem;
     }
 }
