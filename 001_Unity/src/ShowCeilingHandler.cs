@@ -47,6 +47,11 @@ public class ShowCeilingHandler : MonoBehaviour
 
         else
         {
+            LeanTween.cancel(gameObject);
+            if (material != null)
+            {
+                UpdateAlpha(1f);
+            }
             ceilingRenderer.GetComponent<MeshRenderer>().shadowCastingMode =
                 UnityEngine.Rendering.ShadowCastingMode.On;
             shouldFadeOut = true;
