@@ -53,9 +53,9 @@ public class WeaponAmmoOwn : WeaponAmmo
     {
         if (_weapon.MagazineBased){
             int ammoLoaded = 0;
-            int currentAmmo = CurrentAmmoAvailable;
-            // Fills the free slots one round at a time while inventory lasts: 4 loaded, size 10, 3
-            // available loads 3 for a total of 7.
+            int currentAmmo = CurrentAmmoAvailable - _weapon.CurrentAmmoLoaded;
+            // Fills the free slots one round at a time while inventory lasts: 4 loaded, size 10, 7
+            // in inventory loads 3 for a total of 7.
             for(int i = _weapon.CurrentAmmoLoaded; i < _weapon.MagazineSize; i++){
                 {
                     if(currentAmmo > 0){
