@@ -322,11 +322,12 @@ public class ScreenFader : MonoBehaviour
         fadeEventQueue.Enqueue(e);
 
         // A busy fader is sent back to Idle when the current event has no callback, so the new
-        // event takes over at once; the running tween is not stopped by this.
+        // event takes over at once; the running tween is stopped as well.
         if(fsm.State != FadeState.Idle)
         {
             if(currentEvent == null || (currentEvent != null && currentEvent.OnFadeDone == null))
             {
+                LeanTween.cancel(FadeImg.rectTransform.gameObject);
                 ChangeState(FadeState.Idle);
             }
         }
