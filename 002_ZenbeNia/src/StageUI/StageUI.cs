@@ -22,6 +22,7 @@ namespace ZenbeNia.StageUI
     private bool isActivated = false;
     private ShowStageUIEvent currentShowStageUIEvent;
     private Canvas myCanvas;
+    private Coroutine fadeCoroutine;
 
     protected virtual void Awake()
     {
@@ -168,19 +169,25 @@ namespace ZenbeNia.StageUI
 
     protected virtual void handleEvent(ShowStageUIEvent e)
     {
+      if (fadeCoroutine != null)
+      {
+        StopCoroutine(fadeCoroutine);
+        fadeCoroutine = null;
+      }
+
       // Activates first at alpha 0 so content is updated before it becomes visible.
       if (e.ShouldBeActivated && e.FadeSpeed > 0)
       {
         activateUI(true);
 
         getMyCanvasGroup().alpha = 0;
-        StartCoroutine(fadeIn(e.FadeSpeed));
+        fadeCoroutine = StartCoroutine(fadeIn(e.FadeSpeed));
       }
       else
       if (e.ShouldBeActivated == false && e.FadeSpeed > 0)
       {
         // The screen stays active until alpha reaches 0, then is hidden.
-        StartCoroutine(fadeOut(e.FadeSpeed));
+        fadeCoroutine = StartCoroutine(fadeOut(e.FadeSpeed));
       }
       else
       {
