@@ -124,10 +124,6 @@ public class DevHandler : MonoBehaviour
         OnShowDevMenuEvent(new ShowDevMenuEvent(ShowType.Toggle));
     }
 
-    /// <summary>
-    /// The input callback added here is not removed in OnDisable, so each enable adds another
-    /// subscription to the toggle action.
-    /// </summary>
     void OnEnable()
     {
         Events.instance.AddListener<DevEvent>(OnDevEvent);
@@ -140,5 +136,6 @@ public class DevHandler : MonoBehaviour
     {
         Events.instance.RemoveListener<DevEvent>(OnDevEvent);
         Events.instance.RemoveListener<ShowDevMenuEvent>(OnShowDevMenuEvent);
+        GameCommon.Instance.PlayerInputActions.Developer.ToggleDevPanel.performed -= OnToggleDevPanel;
     }
 }
