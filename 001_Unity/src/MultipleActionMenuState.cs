@@ -128,4 +128,15 @@ public class MultipleActionMenuState : AbstractMainState {
 		GameCommon.Instance.PlayerInputActions.MultipleActionMenu.ActivateNegative.canceled += OnActivateNegativeInputActionCanceled;
 
 	}
+
+	protected override void OnDisable()
+	{
+		base.OnDisable();
+		GameCommon.Instance.PlayerInputActions.MultipleActionMenu.Navigate.started -= OnInventoryNavigate;
+		GameCommon.Instance.PlayerInputActions.MultipleActionMenu.CloseView.started -= OnCloseViewInputAction;
+		GameCommon.Instance.PlayerInputActions.MultipleActionMenu.ActivatePositive.started -= OnActivatePositiveInputAction;
+		GameCommon.Instance.PlayerInputActions.MultipleActionMenu.ActivateNegative.started -= OnActivateNegativeInputAction;
+		GameCommon.Instance.PlayerInputActions.MultipleActionMenu.ActivatePositive.canceled -= OnActivatePositiveInputActionCanceled;
+		GameCommon.Instance.PlayerInputActions.MultipleActionMenu.ActivateNegative.canceled -= OnActivateNegativeInputActionCanceled;
+	}
 }
