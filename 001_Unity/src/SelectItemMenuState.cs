@@ -67,4 +67,10 @@ public class SelectItemMenuState : AbstractMainState {
 		GameCommon.Instance.PlayerInputActions.SelectItemMenu.CloseView.performed += OnCloseViewInputAction;
 
 	}
+
+	protected override void OnDisable()
+	{
+		base.OnDisable();
+		GameCommon.Instance.PlayerInputActions.SelectItemMenu.CloseView.performed -= OnCloseViewInputAction;
+	}
 }
