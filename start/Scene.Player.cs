@@ -138,7 +138,7 @@ namespace Start
             GameObject infoSquare = Make.Ui("InfoSquare", canvas, new Vector2(0, -450), new Vector2(500, 80));
             GameObject infoObjects = Make.Ui("InfoSquareObjects", infoSquare.transform, default, new Vector2(500, 80));
             TextMeshProUGUI hotSpotName = Make.Text("HotSpotName", infoObjects.transform, "", default, new Vector2(480, 60));
-            infoSquare.AddComponent<InfoSquareHandler>().Set("allObjects", infoObjects).Set("hotSpotName", (TMP_Text)hotSpotName);
+            infoSquare.AddComponent<InfoSquareHandler>().Set("allObjects", infoObjects).Set("hotSpotName", hotSpotName);
 
             GameObject modePanel = Make.Ui("ModePanel", canvas, new Vector2(800, 480), new Vector2(300, 60));
             GameObject modes = Make.Ui("Modes", modePanel.transform, default, new Vector2(300, 60));
@@ -152,7 +152,7 @@ namespace Start
                 .Set("switchToPointerModeFeedback", Make.Feedback("SwitchToPointerModeFeedback", modePanel.transform));
 
             GameObject stats = Make.Ui("PlayerStats", canvas, new Vector2(-800, 480), new Vector2(300, 60));
-            stats.AddComponent<PlayerStatsHandler>().Set("healthText", (TMP_Text)Make.Text("HealthText", stats.transform, "", default, new Vector2(300, 60)));
+            stats.AddComponent<PlayerStatsHandler>().Set("healthText", Make.Text("HealthText", stats.transform, "", default, new Vector2(300, 60)));
         }
     }
 }

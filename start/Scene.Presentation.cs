@@ -41,7 +41,7 @@ namespace Start
             GameObject ceiling = Make.Object("Ceiling", null, new Vector3(0f, 3f, -30f));
             ceiling.AddComponent<MeshRenderer>().material = new Material(Shader.Find("Universal Render Pipeline/Lit"));
             Box("CeilingTrigger", new Vector3(0f, 1f, -30f), new Vector3(6f, 2f, 6f), true).AddComponent<ShowCeilingHandler>()
-                .Set("ceilingRenderer", (Renderer)ceiling.GetComponent<MeshRenderer>()).Set("instantNoFade", true);
+                .Set("ceilingRenderer", ceiling.GetComponent<MeshRenderer>()).Set("instantNoFade", true);
 
             BuildTelephonePoles();
             BuildEffects();
