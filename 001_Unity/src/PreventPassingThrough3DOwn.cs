@@ -38,9 +38,9 @@ public class PreventPassingThrough3DOwn : MMPreventPassingThrough3D
         _lastMovement = this.transform.position - _positionLastFrame;
         _lastMovementSquared = _lastMovement.sqrMagnitude;
 
-        float lastSquaredDistance = Mathf.Sqrt(_lastMovementSquared);
+        float lastMovementDistance = Mathf.Sqrt(_lastMovementSquared);
 
-        int raycastHitsCount = Physics.RaycastNonAlloc(_positionLastFrame, _lastMovement, raycastHits, lastSquaredDistance, ObstaclesLayerMask.value);
+        int raycastHitsCount = Physics.RaycastNonAlloc(_positionLastFrame, _lastMovement, raycastHits, lastMovementDistance, ObstaclesLayerMask.value);
         raycastHitsCount = Mathf.Min(raycastHits.Length, raycastHitsCount);
         System.Array.Sort(raycastHits, 0, raycastHitsCount, hitDistanceComparer);
 
