@@ -144,7 +144,7 @@ namespace Start
 
         // ---- The hotspots --------------------------------------------------------------------------------------------
 
-        /// <summary>H1/H2: a crate that opens and hands out an apple on a tap; an apple to pick up.</summary>
+        /// <summary>A crate that opens and hands out an apple on a tap; an apple to pick up.</summary>
         private void BuildSimpleHotSpots()
         {
             HotSpot crate = Spot<HotSpot>(HotSpotRow.Slot.SupplyCrate, "SupplyCrate", new Vector3(1f, 1f, 1f), "Supply crate");
@@ -159,7 +159,7 @@ namespace Start
             Item(Spot<HotSpot>(HotSpotRow.Slot.Apple, "Apple", new Vector3(0.3f, 0.3f, 0.3f)), ItemId.Apple, ItemMode.Normal, typeof(PickableHotSpotAction));
         }
 
-        /// <summary>H5/H6/H7: a loot cupboard, a chest with its own inventory, a backpack.</summary>
+        /// <summary>A loot cupboard, a chest with its own inventory, a backpack.</summary>
         private void BuildContainers()
         {
             // Container ids follow the initial contents (ContainerInitialData): "26" holds three apples.
@@ -191,7 +191,7 @@ namespace Start
             }
         }
 
-        /// <summary>H8: a swinging door held by a padlock and hidden by a cover; a slide door; a locked one; the alien chest.</summary>
+        /// <summary>A swinging door held by a padlock and hidden by a cover; a slide door; a locked one; the alien chest.</summary>
         private void BuildDoors()
         {
             GameObject frame = Make.Object("DoorFrame", null, HotSpotRow.Position(HotSpotRow.Slot.Door));
@@ -250,7 +250,7 @@ namespace Start
             Activate(states[HotSpotStateId.IsClosing], HotSpotStateActionType.OnEnter, leaf, true);
         }
 
-        /// <summary>H9: a generator, a gramophone and a portable turret, each switched through its menu.</summary>
+        /// <summary>A generator, a gramophone and a portable turret, each switched through its menu.</summary>
         private void BuildDevices()
         {
             // "27" holds ammo, two apples and a battery: the apples are added and taken ("n/max"), the battery set.

@@ -118,7 +118,7 @@ namespace Start
             }
         }
 
-        /// <summary>The small world scripts of P7, south-east of the start, and the ones that sit on the player.</summary>
+        /// <summary>The small world scripts, south-east of the start, and the ones that sit on the player.</summary>
         private void BuildWorldScripts()
         {
             FootstepController steps = player.gameObject.AddComponent<FootstepController>();

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Combat (JOBS.md C1-C6).</summary>
+    /// <summary>Combat: firing, aiming, reactions to bullets and explosions, enemies, player health.</summary>
     public class CombatTests
     {
         private static T Find<T>(string name) where T : Component => GameObject.Find(name).GetComponent<T>();

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Game flow and menus (JOBS.md G1-G6).</summary>
+    /// <summary>Game flow and menus.</summary>
     public class GameFlowTests
     {
         [Fact]

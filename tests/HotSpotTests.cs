@@ -11,7 +11,7 @@ using Slot = Start.HotSpotRow.Slot;
 
 namespace Tests
 {
-    /// <summary>Hotspots and the world (JOBS.md H1-H9), on the row of hotspots beside the player's path.</summary>
+    /// <summary>Hotspots and the world, on the row of hotspots beside the player's path.</summary>
     public class HotSpotTests
     {
         private static HotSpot Spot(Slot slot) => GameObject.Find(slot.ToString()).GetComponent<HotSpot>();

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The inventory (JOBS.md I1-I7) and the rules its moves rest on.</summary>
+    /// <summary>The inventory and the rules its moves rest on.</summary>
     public class InventoryTests
     {
         private static InventoryManagerOwn Manager => GameCommon.Instance.InventoryManager;

@@ -4,7 +4,7 @@ using ZenbeNia;
 
 namespace Tests
 {
-    /// <summary>The in-house library on its own: the event bus and the zipper (L1).</summary>
+    /// <summary>The in-house library on its own: the event bus and the zipper.</summary>
     public class LibraryTests
     {
         [Fact]

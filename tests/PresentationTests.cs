@@ -11,7 +11,7 @@ using ZenbeNia;
 
 namespace Tests
 {
-    /// <summary>Presentation (JOBS.md P1-P8): camera, cursor, music, covers, wires, effects, world scripts, vehicle.</summary>
+    /// <summary>Presentation: camera, cursor, music, covers, wires, effects, world scripts, vehicle.</summary>
     public class PresentationTests
     {
         private static CinemachineOrbitalFollow Orbit => GameObject.Find("NormalCamera").GetComponent<CinemachineOrbitalFollow>();

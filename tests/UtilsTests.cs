@@ -12,7 +12,7 @@ using ZenbeNia.Utils;
 namespace Tests
 {
     /// <summary>
-    /// The library's utilities (L2) and the TMPro samples (L4): one short example of each call nothing in the game
+    /// The library's utilities and the TMPro samples: one short example of each call nothing in the game
     /// makes; the calls the game makes (EnumUtil, GameObjectUtil's scene and parent lookups) run in the other jobs.
     /// </summary>
     public class UtilsTests
