@@ -19,10 +19,12 @@ public class AIActionJumpAttack : AIActionDash
     /// The prepare action on the same object supplies DirToTarget.
     /// </summary>
     AIActionPrepareJumpAttack prepareJumpAttack;
+    private Character character;
     protected override void Awake()
     {
         base.Awake();
         prepareJumpAttack = GetComponent<AIActionPrepareJumpAttack>();
+        character = GetComponentInParent<Character>();
         if (attackCollider != null)
         {
             attackCollider.enabled = false;
@@ -53,7 +55,6 @@ public class AIActionJumpAttack : AIActionDash
         // Guards against the dash restarting on every update while in this state.
         if (performedAction)
         {
-            Character character = _characterDash3D.GetComponentInParent<Character>();
             if (character != null && character.MovementState.CurrentState != CharacterStates.MovementStates.Dashing)
             {
                 enableAttackCollider(false);
