@@ -14,10 +14,6 @@ public class InputDetector : MonoBehaviour
 
 
     public static bool IsUsingController { get; private set; }
-    private void Awake()
-    {
-        initInputDevices();
-    }
 
     private void OnEnable()
     {
