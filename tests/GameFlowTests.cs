@@ -141,9 +141,12 @@ namespace Tests
             };
             state.CurrentlyEquippedSlotReference = new ItemSlotReference(InventoryId.None, 4);
 
+            // Saved zipped by default; the next save starts only once this one is written.
+            SaveLoad.SaveObject(state, "Zipped");
             SaveLoad.SaveObject(state, "Round", false);
             WaitForFile(Path.Combine(run.DataPath, "Round"), "crate");
             GameState loaded = SaveLoad.LoadObject<GameState>("Round", false);
+            Assert.Equal(ItemId.Backpack2x5, SaveLoad.LoadObject<GameState>("Zipped").CurrentBackpackType);
 
             HotSpotState crate = loaded.HotSpotStates["crate"];
             Assert.Equal(ItemId.Backpack2x5, loaded.CurrentBackpackType);

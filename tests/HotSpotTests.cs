@@ -331,6 +331,12 @@ namespace Tests
             Assert.Equal(MainStateId.Playing, Main);
             Assert.Equal(3, State.HotSpotStates["26"].ItemPileInContainers.Count);
 
+            // Emptied while it is still opening, the window stays and a take of the hidden slot hands over nothing.
+            run.Do("wait 0.6", "press Interact", "wait 0.35", "press LootView.TakeSelected", "press LootView.TakeSelected", "press LootView.TakeSelected", "press LootView.TakeSelected");
+            Assert.EndsWith("Applex3", Trotter);
+            run.Do("wait 0.6", "press LootView.CloseLootView", "wait 0.6");
+            Assert.Equal(MainStateId.Playing, Main);
+
             // A switch on its way on ignores a second toggle.
             run.Do("move -1 0 1", OpenMenu, ShowMenu, "click ToggleActivatedMenuItem", OpenMenu, "wait 0.1", "click ToggleActivatedMenuItem");
             Assert.Equal(MainStateId.MultipleAction, Main);

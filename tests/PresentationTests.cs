@@ -147,6 +147,12 @@ namespace Tests
             run.Do("wait 0.5");
             Assert.NotEqual(before, wire.GetPosition(5));
             Assert.True(GameObject.Find("WindLine").GetComponent<LineRenderer>().GetPosition(5).y < 7f);
+
+            // Moved in front of pole 0, the last pole is claimed first and wires itself in turn to pole 2.
+            GameObject.Find("TelephonePole3").transform.localPosition = new Vector3(0f, 0f, -35f);
+            GameObject.Find("TelephonePoleManager").GetComponent<TelephonePoleManager>().FindAllClosestPoles();
+            run.Do("frames 2");
+            Assert.Contains(GameObject.Find("TelephonePoleManager").GetComponentsInChildren<LineRenderer>(), l => l.name == "Line_TelephonePole3_to_TelephonePole2_Conn1" && l.enabled);
             run.AssertNoExceptions();
         }
 

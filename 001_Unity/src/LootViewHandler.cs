@@ -144,6 +144,8 @@ public class LootViewHandler : MonoBehaviour
 
     private void OnTakeSelectedLootItemEvent(TakeSelectedLootItemEvent e)
     {
+        // A hidden slot shows no pile: it may still hold one already taken or one of another container.
+        if (!currentLootViewItem.gameObject.activeInHierarchy) return;
         pickUpLootItem(currentLootViewItem);
         takeItemPlayer.PlayFeedbacks();
     }

@@ -28,6 +28,10 @@ public class SaveFileJob
             string json = JsonConvert.SerializeObject(objectToSave, settings);
 
             byte[] jsonBytes = Encoding.UTF8.GetBytes(json);
+            if (shouldZipFile)
+            {
+                jsonBytes = ZipUtil.Zip(jsonBytes);
+            }
             File.WriteAllBytes(fullFileName, jsonBytes);
         }
     }

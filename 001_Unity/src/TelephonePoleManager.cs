@@ -67,7 +67,7 @@ public class TelephonePoleManager : MonoBehaviour
         lineRenderers.Clear();
 
         // Create line renderers for each connection
-        for (int i = 0; i < connections.Count - 1; i++)
+        for (int i = 0; i < connections.Count; i++)
         {
             var connection = connections[i];
             // An unpaired pole keeps an empty slot, so renderer sets stay at their connection's index.
@@ -276,7 +276,7 @@ public class TelephonePoleManager : MonoBehaviour
     /// </summary>
     private void OnDrawGizmosSelected()
     {
-        for (int i = 0; i < connections.Count - 1; i++)
+        for (int i = 0; i < connections.Count; i++)
         {
             var connection = connections[i];
             if (connection.closestPole != null &&

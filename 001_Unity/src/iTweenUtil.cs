@@ -18,6 +18,7 @@ public class iTweenUtil
         // The first call records the rest position and angle, so later slides measure from there
         // and not from wherever the panel now sits.
         iTweenUtil.addITweenUtilObject(rectTransform);
+        rectTransform.GetComponent<iTweenUtilObject>().UseRotation = false;
 
         // Stops tweens running on the object so two slides never drive the same rect.
         iTween.Stop(rectTransform.gameObject);
@@ -52,6 +53,7 @@ public class iTweenUtil
     public static void rectMoveInFromScreen(RectTransform rectTransform, RectMoveOutFromScreenDirection fromDirection, float time, string easeType = "easeOutQuad", string onCompleteName = "", GameObject onCompleteTarget = null)
     {
         iTweenUtil.addITweenUtilObject(rectTransform);
+        rectTransform.GetComponent<iTweenUtilObject>().UseRotation = false;
 
         iTween.Stop(rectTransform.gameObject);
 
